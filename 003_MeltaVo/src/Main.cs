@@ -127,7 +127,7 @@ namespace MeltaVo
         /// </summary>
         private bool ShowWizard()
         {
-            WizardHost wizard = new WizardHost(m_Main_Language, m_settings, m_Terminal);
+            WizardHost wizard = new WizardHost(m_Main_Language, new Settings(m_settings), m_Terminal);
             wizard.WizardCompleted += new WizardHost.WizardCompletedEventHandler(Main_WizardCompleted);
             wizard.LoadWizard();
 
@@ -415,6 +415,7 @@ namespace MeltaVo
         private void ShowConfigDlg()
         {
             m_ConfigDlg.SetControlValue(m_settings, m_Terminal, m_Main_Language);
+            m_ConfigDlg.DialogResult = DialogResult.None;
             m_ConfigDlg.ShowDialog(this);
 
             if (m_ConfigDlg.DialogResult == DialogResult.OK)

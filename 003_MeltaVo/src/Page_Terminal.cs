@@ -144,6 +144,7 @@ namespace MeltaVo
             Label_Reader.Text = page_Lang.Lang_Wizard_Terminal_ReaderType;
 
             Label_HomeURL.Text = page_Lang.Lang_Wizard_Terminal_HomeURL;
+            ByteInput_HomeUrl.Setup(new byte[UtilityConst.WIFI_IP_MAX_LEN], UtilityConst.WIFI_IP_MAX_LEN);
         }
 
         #endregion

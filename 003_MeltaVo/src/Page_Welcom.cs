@@ -53,7 +53,7 @@ namespace MeltaVo
                 Properties.Settings.Default.Save();
             }
 
-            PageTerminal = new Terminal_8600(PageLang);
+            PageTerminal = Radio_Product_1.Checked ? (TerminalBase)new Terminal_8200(PageLang) : new Terminal_8600(PageLang);
         }
 
         public void Cancel()
@@ -85,9 +85,9 @@ namespace MeltaVo
         {
             // Product 1 selects the first radio; any other value, including 0, selects the second.
             if (PageSettings.SettingHeader.Product == 1)
-                Radio_Product_1.Select();
+                Radio_Product_1.Checked = true;
             else
-                Radio_Product_2.Select();
+                Radio_Product_2.Checked = true;
         }
 
         private void SetupControlLang()
@@ -107,7 +107,7 @@ namespace MeltaVo
             Label_EscapeWizard.Text = page_Lang.Lang_Wizard_Welcom_EscapeWizard;
            
             Label_Product.Text = page_Lang.Lang_Wizard_Welcom_SelectProduct;
-            Radio_Product_1.Text = page_Lang.Lang_Product_84;
+            Radio_Product_1.Text = page_Lang.Lang_Product_82;
             Radio_Product_2.Text = page_Lang.Lang_Product_86;
            
             Label_DisableWizard.Text = page_Lang.Lang_Wizard_Welcom_DisableHint;

@@ -138,9 +138,9 @@ namespace MeltaVo
 
             // Any stored value other than 1 selects Share Key.
             if (PageSettings.SettingWifi.Authentication == 1)
-                Wifi_Radio_OpenSystem.Select();
+                Wifi_Radio_OpenSystem.Checked = true;
             else
-                Wifi_Radio_ShareKey.Select();
+                Wifi_Radio_ShareKey.Checked = true;
 
             // If the settings carry more than one security flag, only the first in the order WEP,
             // EAP, WPA, WPA2 is checked; with none set, every box is cleared and no mode is

@@ -205,7 +205,8 @@ namespace MeltaVo
             for (int i = 0; i < (int)UtilityConst.PromptLine.DefaultLine; i++)
             {
                 strTemp = enOrigin.GetString(SettingForm.Prompt[i]);
-                System.Array.Copy(enCurrent.GetBytes(strTemp), SettingForm.Prompt[i], strTemp.Length);
+                byte[] bytesTemp = enCurrent.GetBytes(strTemp);
+                System.Array.Copy(bytesTemp, SettingForm.Prompt[i], System.Math.Min(bytesTemp.Length, SettingForm.Prompt[i].Length));
             }
 
             for (int i = 0; i < (int)UtilityConst.PromptLine.DefaultLine; i++)
@@ -272,7 +273,7 @@ namespace MeltaVo
 
             for (int i = 0; i < (int)UtilityConst.PromptLine.DefaultLine; i++)
             {
-                strTemp = enOrigin.GetString(SettingPage.PromptServerPage[i]);
+                strTemp = enOrigin.GetString(SettingPage.PromptSystemPage[i]);
                 SettingPage.SetPromptPage(10, i, enCurrent.GetBytes(strTemp));
             }
 

@@ -235,6 +235,11 @@ namespace MeltaVo
             {
                 //----save the current page
                 this.WizardPages.CurrentPage.Save();
+                if (this.WizardHostTerminal.ProductID != this.WizardPages.CurrentPage.PageTerminal.ProductID)
+                {
+                    this.CreateTerminal(this.WizardPages.CurrentPage.PageTerminal.ProductID, this.WizardHostLang);
+                    this.WizardHostSettings.Reset(this.WizardHostTerminal);
+                }
                 //----close the dialog and return result success
                 this.DialogResult = DialogResult.OK;
                 // Read after Save so the returned terminal and settings include the last page's

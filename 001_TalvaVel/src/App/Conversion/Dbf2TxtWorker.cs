@@ -22,7 +22,7 @@ namespace App.Conversion
 
         /// <summary>
         /// Background entry point; errors propagate to the caller and targetPath is added to
-        /// OutputFiles only after a conversion returns without throwing.
+        /// OutputPaths only after a conversion returns without throwing.
         /// </summary>
         public void ConvertInBackground(TalvaVel.Data.ConverterLib.ProgrammingTool tool, string sourcePath, string targetPath, DoWorkEventArgs args, Dbf2TxtConverter converter)
         {
@@ -73,13 +73,13 @@ namespace App.Conversion
                 throw new NotSupportedException(StringPool.ReadString(2502));
             }
 
-            // OutputFiles is created lazily, so repeated conversions append to one shared list
+            // OutputPaths is created lazily, so repeated conversions append to one shared list
             // rather than replacing it.
-            if (converter.convertResult.OutputFiles == null)
+            if (converter.convertResult.OutputPaths == null)
             {
-                converter.convertResult.OutputFiles = new List<string>();
+                converter.convertResult.OutputPaths = new List<string>();
             }
-            converter.convertResult.OutputFiles.Add(targetPath);
+            converter.convertResult.OutputPaths.Add(targetPath);
         }
 
         /// <summary>
@@ -328,7 +328,7 @@ namespace App.Conversion
             FormatKind format = IdentifyFormat(sourcePath);
             if (format == FormatKind.Encrypted && tool != ProgrammingTool.Basic)
             {
-                converter.convertResult.Status = ConversionStatus.Failed;
+                converter.convertResult.CurrentStatus = ConversionStatus.Failed;
                 throw new NotSupportedException(StringPool.ReadString(2441));
             }
 
@@ -340,7 +340,7 @@ namespace App.Conversion
                 }
                 catch
                 {
-                    converter.convertResult.Status = ConversionStatus.Failed;
+                    converter.convertResult.CurrentStatus = ConversionStatus.Failed;
                     throw;
                 }
             }
@@ -352,13 +352,13 @@ namespace App.Conversion
                 }
                 catch
                 {
-                    converter.convertResult.Status = ConversionStatus.Failed;
+                    converter.convertResult.CurrentStatus = ConversionStatus.Failed;
                     throw;
                 }
             }
             else
             {
-                converter.convertResult.Status = ConversionStatus.Failed;
+                converter.convertResult.CurrentStatus = ConversionStatus.Failed;
                 throw new NotSupportedException(StringPool.ReadString(2502));
             }
 
@@ -367,12 +367,12 @@ namespace App.Conversion
                 callback(100, 0, StringPool.ReadString(1998));
             }
 
-            converter.convertResult.Status = ConversionStatus.Succeeded;
-            if (converter.convertResult.OutputFiles == null)
+            converter.convertResult.CurrentStatus = ConversionStatus.Succeeded;
+            if (converter.convertResult.OutputPaths == null)
             {
-                converter.convertResult.OutputFiles = new List<string>();
+                converter.convertResult.OutputPaths = new List<string>();
             }
-            converter.convertResult.OutputFiles.Add(targetPath);
+            converter.convertResult.OutputPaths.Add(targetPath);
         }
 
         private void ConvertEncrypted(string sourcePath, string targetPath, Dbf2TxtConverter converter, ProgressCallback callback)
@@ -456,7 +456,7 @@ namespace App.Conversion
                     {
                         // Status is set here as well as in Convert, so it is Failed even if this
                         // method is called directly.
-                        converter.convertResult.Status = ConversionStatus.Failed;
+                        converter.convertResult.CurrentStatus = ConversionStatus.Failed;
                         dbfStream.Close();
                         txtStream.Close();
                         throw new TalvaVel.Data.ConverterLib.FormatException(StringPool.ReadString(2537));
@@ -492,7 +492,7 @@ namespace App.Conversion
 
                     if (Encoding.ASCII.GetString(initStr) != (StringPool.ReadString(2428)))
                     {
-                        converter.convertResult.Status = ConversionStatus.Failed;
+                        converter.convertResult.CurrentStatus = ConversionStatus.Failed;
                         dbfStream.Close();
                         txtStream.Close();
                         throw new NotSupportedException(StringPool.ReadString(2502));
@@ -501,7 +501,7 @@ namespace App.Conversion
                     int recordLength = (buffer[277] << 8) + buffer[276];
                     if (recordLength > data.Length)
                     {
-                        converter.convertResult.Status = ConversionStatus.Failed;
+                        converter.convertResult.CurrentStatus = ConversionStatus.Failed;
                         dbfStream.Close();
                         txtStream.Close();
                         throw new TalvaVel.Data.ConverterLib.FormatException(StringPool.ReadString(2537));

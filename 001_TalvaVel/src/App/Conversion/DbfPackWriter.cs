@@ -703,11 +703,11 @@ namespace App.Conversion
 						}
 					}
 					writer.Close();
-					if ((converter.convertResult.OutputFiles == null))
+					if ((converter.convertResult.OutputPaths == null))
 					{
-						converter.convertResult.OutputFiles = new List<string>();
+						converter.convertResult.OutputPaths = new List<string>();
 					}
-					converter.convertResult.OutputFiles.Add(outputPath);
+					converter.convertResult.OutputPaths.Add(outputPath);
 				}
 				stream.Close();
 			}
@@ -944,11 +944,11 @@ namespace App.Conversion
 						}
 					}
 					writer.Close();
-					if ((converter.convertResult.OutputFiles == null))
+					if ((converter.convertResult.OutputPaths == null))
 					{
-						converter.convertResult.OutputFiles = new List<string>();
+						converter.convertResult.OutputPaths = new List<string>();
 					}
-					converter.convertResult.OutputFiles.Add(outputPath);
+					converter.convertResult.OutputPaths.Add(outputPath);
 				}
 				stream.Close();
 			}
@@ -982,11 +982,11 @@ namespace App.Conversion
 		/// </summary>
 		private void AddErrorRecord(TalvaVel.Data.ConverterLib.Txt2PackedDbfConverter converter, DoWorkEventArgs args, TalvaVel.Data.ConverterLib.ErrorRecord errorRecord)
 		{
-			if ((converter.convertResult.ErrorRecords == null))
+			if ((converter.convertResult.ErrorList == null))
 			{
-				converter.convertResult.ErrorRecords = new List<TalvaVel.Data.ConverterLib.ErrorRecord>();
+				converter.convertResult.ErrorList = new List<TalvaVel.Data.ConverterLib.ErrorRecord>();
 			}
-			converter.convertResult.ErrorRecords.Add(errorRecord);
+			converter.convertResult.ErrorList.Add(errorRecord);
 			if ((args.Result == null))
 			{
 				args.Result = (long)0x1;
@@ -998,11 +998,11 @@ namespace App.Conversion
 		}
 		private void AddErrorRecord(TalvaVel.Data.ConverterLib.Txt2PackedDbfConverter converter, TalvaVel.Data.ConverterLib.ErrorRecord errorRecord)
 		{
-			if ((converter.convertResult.ErrorRecords == null))
+			if ((converter.convertResult.ErrorList == null))
 			{
-				converter.convertResult.ErrorRecords = new List<TalvaVel.Data.ConverterLib.ErrorRecord>();
+				converter.convertResult.ErrorList = new List<TalvaVel.Data.ConverterLib.ErrorRecord>();
 			}
-			converter.convertResult.ErrorRecords.Add(errorRecord);
+			converter.convertResult.ErrorList.Add(errorRecord);
 		}
 		/// <summary>
 		/// Treats any IOException on an exclusive read-write open as locked. A read-only or missing

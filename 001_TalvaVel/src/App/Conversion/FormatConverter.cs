@@ -1055,11 +1055,11 @@ namespace App.Conversion
                     bw.BaseStream.Seek(0, System.IO.SeekOrigin.Begin);
                     bw.Write(data);
                     bw.Close();
-                    if (converter.convertResult.OutputFiles == null)
+                    if (converter.convertResult.OutputPaths == null)
                     {
-                        converter.convertResult.OutputFiles = new List<string>();
+                        converter.convertResult.OutputPaths = new List<string>();
                     }
-                    converter.convertResult.OutputFiles.Add(dbfPath);
+                    converter.convertResult.OutputPaths.Add(dbfPath);
                 }
             }
             if (format is TalvaVel.Data.ConverterLib.BasicProgDataFormat)
@@ -1074,7 +1074,7 @@ namespace App.Conversion
                         WriteIndexTree(bw, keyEntries, 0, count_ac, true);
                         bw.Close();
 
-                        converter.convertResult.OutputFiles.Add(recordFilePath);
+                        converter.convertResult.OutputPaths.Add(recordFilePath);
                     }
                 }
             }
@@ -1127,7 +1127,7 @@ namespace App.Conversion
                         {
                             WriteIndexTree(bw, keyEntries, i, count_ac, false);
                             bw.Close();
-                            converter.convertResult.OutputFiles.Add(filePath);
+                            converter.convertResult.OutputPaths.Add(filePath);
                         }
                     }
                     if (converter.ReportProgress == true)
@@ -1354,11 +1354,11 @@ namespace App.Conversion
                     bw.BaseStream.Seek(0, System.IO.SeekOrigin.Begin);
                     bw.Write(data);
                     bw.Close();
-                    if (converter.convertResult.OutputFiles == null)
+                    if (converter.convertResult.OutputPaths == null)
                     {
-                        converter.convertResult.OutputFiles = new List<string>();
+                        converter.convertResult.OutputPaths = new List<string>();
                     }
-                    converter.convertResult.OutputFiles.Add(dbfPath);
+                    converter.convertResult.OutputPaths.Add(dbfPath);
                 }
                 fs.Close();
             }
@@ -1371,7 +1371,7 @@ namespace App.Conversion
                     {
                         WriteIndexTree(bw, keyEntries, 0, count_ac, true);
                         bw.Close();
-                        converter.convertResult.OutputFiles.Add(recordFilePath);
+                        converter.convertResult.OutputPaths.Add(recordFilePath);
                     }
                 }
             }
@@ -1415,7 +1415,7 @@ namespace App.Conversion
                     {
                         WriteIndexTree(bw, keyEntries, i, count_ac, false);
                         bw.Close();
-                        converter.convertResult.OutputFiles.Add(filePath);
+                        converter.convertResult.OutputPaths.Add(filePath);
                     }
                 }
                 if (callback != null)
@@ -1438,11 +1438,11 @@ namespace App.Conversion
         /// </summary>
         private void AddErrorRecord(TalvaVel.Data.ConverterLib.Txt2DbfConverter converter, System.ComponentModel.DoWorkEventArgs workArgs, TalvaVel.Data.ConverterLib.ErrorRecord errorRecord)
         {
-            if (converter.convertResult.ErrorRecords == null)
+            if (converter.convertResult.ErrorList == null)
             {
-                converter.convertResult.ErrorRecords = new List<TalvaVel.Data.ConverterLib.ErrorRecord>();
+                converter.convertResult.ErrorList = new List<TalvaVel.Data.ConverterLib.ErrorRecord>();
             }
-            converter.convertResult.ErrorRecords.Add(errorRecord);
+            converter.convertResult.ErrorList.Add(errorRecord);
             if (workArgs.Result == null)
             {
                 workArgs.Result = (long)1;
@@ -1458,11 +1458,11 @@ namespace App.Conversion
         /// </summary>
         private void AddErrorRecord(TalvaVel.Data.ConverterLib.Txt2DbfConverter converter, TalvaVel.Data.ConverterLib.ErrorRecord errorRecord)
         {
-            if (converter.convertResult.ErrorRecords == null)
+            if (converter.convertResult.ErrorList == null)
             {
-                converter.convertResult.ErrorRecords = new List<TalvaVel.Data.ConverterLib.ErrorRecord>();
+                converter.convertResult.ErrorList = new List<TalvaVel.Data.ConverterLib.ErrorRecord>();
             }
-            converter.convertResult.ErrorRecords.Add(errorRecord);
+            converter.convertResult.ErrorList.Add(errorRecord);
         }
 
     }
