@@ -479,11 +479,8 @@ namespace WirelessSmartScan
                 {
                     throw new SocketException();
                 }
-                //Find the string of the terminator '\0'
-                int strLen = Array.IndexOf<byte>(socketData.dataBuffer, 0);
-                strLen = strLen >= 0 ? strLen : socketData.dataBuffer.Length;
                 //Parser the received data to String
-                System.String strLine = Utility.GetStringFromByteArr(socketData.dataBuffer, setting.Codepage, 0, strLen);
+                System.String strLine = Utility.GetStringFromByteArr(socketData.dataBuffer, setting.Codepage, 0, iRx);
                 //Single threads
                 Parser parser = new Parser(ParseryText);
                 this.Invoke(parser, new object[] { socketData.m_currentSocket, strLine });
@@ -600,7 +597,7 @@ namespace WirelessSmartScan
                 if (dgvConsole.Rows[i].Cells[0].Value.ToString() == device.IP)
                 {
                     dgvConsole.Rows.RemoveAt(i);
-                    deviceList.RemoveAt(i);
+                    deviceList.RemoveAt(i--);
                 }
             }
             deviceList.Add(device);
@@ -732,7 +729,7 @@ namespace WirelessSmartScan
             //Check COM exist
             foreach (string PortName in SerialPort.GetPortNames())
             {
-                if (PortName == "COM" + setting.COMPort.ToString())
+                if (PortName == (Environment.OSVersion.Platform == PlatformID.Unix ? "/dev/ttyS" : "COM") + setting.COMPort.ToString())
                 {
                     exist = true;
                 }
@@ -749,7 +746,7 @@ namespace WirelessSmartScan
             if (sptBT.IsOpen == false)
             {
                 // Set COM port
-                sptBT.PortName = "COM" + setting.COMPort.ToString();
+                sptBT.PortName = (Environment.OSVersion.Platform == PlatformID.Unix ? "/dev/ttyS" : "COM") + setting.COMPort.ToString();
                 try
                 {
                     // Open serial port

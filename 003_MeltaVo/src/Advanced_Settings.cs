@@ -39,6 +39,10 @@ namespace MeltaVo
         internal const int DEFAULT_GOOD_BEEP_SEQ_INDEX = 0;
         internal const int DEFAULT_ERROR_BEEP_SEQ_INDEX = 2;
         /// <summary>
+        /// Rows of BEEP_ARR used as the good-read and error defaults.
+        /// </summary>
+        public enum BEEPING_TYPE { nGOOD_READ = DEFAULT_GOOD_BEEP_SEQ_INDEX, nERROR = DEFAULT_ERROR_BEEP_SEQ_INDEX };
+        /// <summary>
         /// Every row is 11 bytes. CheckBeepArray compares whole arrays, so a stored sequence counts
         /// as a preset only if all 11 bytes match, trailing zeros included.
         /// </summary>

@@ -61,7 +61,7 @@ namespace MeltaVo
       if( m_bSettingUp ) return;
 
       int newlen;
-      byte[] newByteBuf = Utility.GetByteArrFromString( ((TextBox)sender).Text, ((TextBox)sender).Text.Length, '\0' );
+      byte[] newByteBuf = Utility.GetByteArrFromString( ((TextBox)sender).Text, Encoding.GetEncoding( Utility.GetEncoding() ).GetByteCount( ((TextBox)sender).Text ), '\0' );
       newlen = newByteBuf.Length;
       // 残念ながらTextChangedをキャンセルする方法が無い。ので最大長を超えた分は切り捨てる。
       if( newlen > m_nMaxLen )
@@ -80,6 +80,7 @@ namespace MeltaVo
       // "ABC" followed by "A" leaves "A\0\0".
       Array.Clear( m_ByteBuf, 0, m_nMaxLen );
       Array.Copy( newByteBuf, m_ByteBuf, newlen );
+      OnTextChanged( e );
     }
 
   }

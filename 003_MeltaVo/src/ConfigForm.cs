@@ -155,26 +155,27 @@ namespace MeltaVo
 			FgColor = form.FgColor;
 			BgColor = form.BgColor;
 			Total = form.Total;
+			Y = form.Y;
 			FullDelimiter = form.FullDelimiter;
 
 			for (int i = 0; i < 16; i++)
 			{
 				Type[i] = form.Type[i];
-				Prompt[i] = form.Prompt[i];
+				Prompt[i] = (byte[])form.Prompt[i].Clone();
 				Input[i] = form.Input[i];
 				MinLength[i] = form.MinLength[i];
 				MaxLength[i] = form.MaxLength[i];
 				Initial[i] = form.Initial[i];
-				InitialPrompt[i] = form.InitialPrompt[i];
+				InitialPrompt[i] = (byte[])form.InitialPrompt[i].Clone();
 				Prefix[i] = form.Prefix[i];
-				PrefixPrompt[i] = form.PrefixPrompt[i];
+				PrefixPrompt[i] = (byte[])form.PrefixPrompt[i].Clone();
 				Suffix[i] = form.Suffix[i];
-				SuffixPrompt[i] = form.SuffixPrompt[i];
+				SuffixPrompt[i] = (byte[])form.SuffixPrompt[i].Clone();
 				ExtractBarcode[i] = form.ExtractBarcode[i];
 				BarodeStart[i] = form.BarodeStart[i];
 				BarcodeLength[i] = form.BarcodeLength[i];
 				Leading[i] = form.Leading[i];
-				LeadingPrompt[i] = form.LeadingPrompt[i];
+				LeadingPrompt[i] = (byte[])form.LeadingPrompt[i].Clone();
 				AutoEnter[i] = form.AutoEnter[i];
 			}
 		}

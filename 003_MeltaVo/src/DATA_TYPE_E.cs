@@ -5,37 +5,38 @@ namespace MeltaVo
     //***********************************************************
     //Enum define
     //***********************************************************        
-    public enum DATA_TYPE_E
+    public enum INPUT_DATA_TYPE
     {
         /// <summary>
-        /// NIL is 0, so an unset field reads as having no data type.
+        /// NO is 0, so an unset field reads as having no data type.
         /// </summary>
-        DATA_TYPE_NIL = 0,
-        DATA_TYPE_TEXT,
-        DATA_TYPE_INTEGER,
-        DATA_TYPE_REAL,
-        DATA_TYPE_LETTER,
-        DATA_TYPE_BOOLEAN,
-        DATA_TYPE_PROMPT,
-        DATA_TYPE_EXTENSION,
-        DATA_TYPE_PAUSE,
+        INPUT_DATA_TYPE_NO = 0,
+        INPUT_DATA_TYPE_1,
+        INPUT_DATA_TYPE_2,
+        INPUT_DATA_TYPE_3,
+        INPUT_DATA_TYPE_4,
+        INPUT_DATA_TYPE_RANDOM,
+        INPUT_DATA_TYPE_BLANKLINE,
+        INPUT_DATA_TYPE_SETTING_NO,
+        INPUT_DATA_TYPE_UTILITIES,
         /// <summary>
-        /// Count sentinel; real types run 1 through 8 with NIL below them.
+        /// Count sentinel; real types run 1 through 8 with NO below them.
         /// </summary>
-        DATA_TYPE_NUMS
+        INPUT_DATA_TYPE_NUMS
     }
 
-    public enum DELIMITER_E
+    public enum Combo_Delimiter
     {
         /// <summary>
         /// Zero-based values; DELIMITER_NUMS gives the number of choices.
         /// </summary>
-        DELIMITER_COMMA = 0,	/* comma 	*/
-        DELIMITER_COLON,	/* colon 	*/
-        DELIMITER_SEMICOLON,	/* semicolon 	*/
-        DELIMITER_SLASH,	/* slash 	*/
-        DELIMITER_BACKSLASH,	/* back slash 	*/
-        DELIMITER_NUMS
+        Comma = 0,	/* comma 	*/
+        Colon,	/* colon 	*/
+        SemiColon,	/* semicolon 	*/
+        Slash,	/* slash 	*/
+        BackSlash,	/* back slash 	*/
+        Other = BackSlash,	/* last listed choice */
+        DELIMITER_NUMS = BackSlash + 1
     }
 
     public enum DownloadStatus

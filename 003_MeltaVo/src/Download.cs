@@ -4,8 +4,8 @@
  * CreateConnection opens the port and sends the VERSION command. serialPort1_DataReceived then
  * drives the exchange: it checks the version reply, sends CIPHER, and answers each ACK with the
  * next 103-byte frame or each NAK with a resend. A repeating 3-second timer counts elapses with no
- * reply and offers a retry. Handlers run on serial and timer threads, so they reach the controls
- * through BeginInvoke or Invoke.
+ * reply and offers a retry. Mono never raises DataReceived, so ReadPort hands waiting bytes to the
+ * handler; both handlers run on the UI thread, where their message boxes belong.
  */
 using System;
 using System.IO;
@@ -51,7 +51,7 @@ namespace MeltaVo
         private Button Btn_Refresh;
 
         /// <summary>
-        /// Fires every 3000 ms on a thread-pool thread. TimerStart clears the retry count each time
+        /// Fires every 3000 ms on the UI thread. TimerStart clears the retry count each time
         /// a reply is handled.
         /// </summary>
         private System.Timers.Timer m_Timer;        
@@ -142,7 +142,6 @@ namespace MeltaVo
             // serialPort1
             // 
             this.serialPort1.BaudRate = 115200;
-            this.serialPort1.ReceivedBytesThreshold = 4;
             // 
             // Label_Interface
             // 
@@ -309,6 +308,7 @@ namespace MeltaVo
             m_Timer = new System.Timers.Timer(3000);
             m_Timer.Elapsed += new ElapsedEventHandler(Timer_Elapsed);
             m_Timer.AutoReset = true;
+            m_Timer.SynchronizingObject = this;
 
             RefreshPortOption();
                         
@@ -378,7 +378,7 @@ namespace MeltaVo
             // Baud
             Combox_Baud.Items.Clear();
             // Placeholders keep the indexes aligned here too. The switches in CreateConnection and
-            // SetIRCradle read index 0 to 3 as 115200, 57600, 38400 and 9600 baud.
+            // SetIRCradle read index 0 to 4 as 115200, 57600, 38400, 19200 and 9600 baud.
             for (i = 0; i < terminal.BaudRateList_Len; i++)
             {
                 var item = m_language.Lang_Baud_Rate[(int)terminal.BaudRateList[i]];
@@ -601,8 +601,8 @@ namespace MeltaVo
                 if (System.Windows.Forms.MessageBox.Show(m_language.Lang_Error_DownloadFail, this.Text, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     // With the port still open, the exchange restarts from the VERSION command
-                    // with cleared counters. ClearDownloadInfo(true) is used because this runs on
-                    // a timer thread.
+                    // with cleared counters and the whole image sent again.
+                    m_bComplete = false;
                     if (serialPort1.IsOpen == true) // for retry
                     {
                         this.ClearDownloadInfo(true);
@@ -636,7 +636,7 @@ namespace MeltaVo
         }
 
         /// <summary>
-        /// Runs on the serial thread once at least 4 bytes (ReceivedBytesThreshold) are waiting.
+        /// Runs on the UI thread, called by ReadPort once at least 4 bytes are waiting.
         /// ACK sends the next frame, NAK resends, and any other text is treated as the version
         /// reply.
         /// </summary>
@@ -907,6 +907,9 @@ namespace MeltaVo
                             serialPort1.BaudRate = 38400;
                             break;
                         case 3:
+                            serialPort1.BaudRate = 19200;
+                            break;
+                        case 4:
                             serialPort1.BaudRate = 9600;
                             break;
                     }
@@ -943,6 +946,7 @@ namespace MeltaVo
 
                 // Attached before VERSION is written so the first reply is handled.
                 this.serialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.serialPort1_DataReceived);
+                new System.Threading.Thread(ReadPort) { IsBackground = true }.Start();
 
                 UpdateProgressStatus(DownloadStatus.DOWNLOAD_INIT);
                 // Waits 500 ms after opening before the first command.
@@ -953,8 +957,31 @@ namespace MeltaVo
             }
             catch (Exception)
             {
+                if (serialPort1.IsOpen)
+                    serialPort1.Close();
                 MessageBox.Show(m_language.Lang_Error_CreateConnFail, this.Text, MessageBoxButtons.OK);
                 return false;
+            }
+        }
+
+        /// <summary>
+        /// Stands in for DataReceived, which Mono never raises (nor sets ReceivedBytesThreshold):
+        /// while the port is open, once 4 bytes are waiting they go to serialPort1_DataReceived on
+        /// the UI thread, one reply at a time.
+        /// </summary>
+        private void ReadPort()
+        {
+            while (serialPort1.IsOpen && !IsDisposed)
+            {
+                System.Threading.Thread.Sleep(20);
+                try
+                {
+                    if (serialPort1.BytesToRead >= 4)
+                        this.Invoke((Action)(() => serialPort1_DataReceived(serialPort1, null)));
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
@@ -1026,6 +1053,12 @@ namespace MeltaVo
                     }
                     break;
                 case 3:
+                    {
+                        serialPort1.BaudRate = 19200;
+                        outBuffer[0] = 51;
+                    }
+                    break;
+                case 4:
                     {
                         serialPort1.BaudRate = 9600;
                         outBuffer[0] = 50;

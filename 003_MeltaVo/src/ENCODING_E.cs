@@ -12,6 +12,7 @@ namespace MeltaVo
         /// one shifts every later value and any stored index.
         /// </summary>
         ENCODING_TC = 0,	/* Traditional Chinese encoding */
+        ENCODING_US_SC88 = ENCODING_TC,
         ENCODING_SC,	/* Simplified Chinese encoding */
         ENCODING_KR,	/* Korean encoding */
         ENCODING_JP,	/* Shift-JIS encoding */

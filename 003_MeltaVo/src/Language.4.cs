@@ -183,7 +183,7 @@ namespace MeltaVo
                 // on InnerException, so callers that show only Message will lose which key failed.
                 // Any key not listed above ends up here, so every new barcode text needs its own
                 // branch.
-                throw new System.Exception(this.Exception_Title, new Exception(strExp) );
+                throw new System.Exception(Exception_Title, new Exception(strExp) );
             }
         }
 
@@ -440,7 +440,7 @@ namespace MeltaVo
                 string strExp = "Can't parse category " + Category_1DSymbo + " at Key name : [" + name + "]";
                 // The detail about the key is on InnerException. The outer message is only
                 // Exception_Title.
-                throw new System.Exception(this.Exception_Title, new Exception(strExp) );
+                throw new System.Exception(Exception_Title, new Exception(strExp) );
             }
         }
 

@@ -42,16 +42,16 @@ namespace MeltaVo
     }
 
     // Table Colum Enum
-    public enum COL_TITLE_E
+    public enum FormItemColumns
     {
-        COL_TITLE_NO = 0,
-        COL_TITLE_DATATYPE,
-        COL_TITLE_PROMPT,
-        COL_TITLE_INPUT,
-        COL_TITLE_MINLEN,
-        COL_TITLE_MAXLEN,
-        COL_TITLE_MORE,
-        COL_TITLE_NUMS,
+        Col_No = 0,
+        Col_DataType,
+        Col_Prompt,
+        Col_InputType,
+        Col_MinLength,
+        Col_MaxLength,
+        Col_Properties,
+        Col_Nums,
     }
 
     #endregion

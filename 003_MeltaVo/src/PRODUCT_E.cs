@@ -56,7 +56,8 @@ namespace MeltaVo
     public enum SYMBO_UI_TYPE_E
     {
         SYMBO_UI_TYPE_1D = 0,	/* 1D only */
-        SYMBO_UI_TYPE_2D /* Full 2D */
+        SYMBO_UI_TYPE_2D, /* Full 2D */
+        ComVA = SYMBO_UI_TYPE_1D
     }
 
     public enum VIBRATOR_DURATION_E

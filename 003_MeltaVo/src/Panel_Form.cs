@@ -184,7 +184,7 @@ namespace MeltaVo
             // large-font prompt length.
             if (IBaseSettings.SettingForm.Font == 0)
             {
-                Form_Radio_Font_Small.Select();
+                Form_Radio_Font_Small.Checked = true;
 
                 if (!Utility.IsDoubleEncoding(IBaseSettings.SettingSystem.Encoding - 1))
                 {
@@ -200,7 +200,7 @@ namespace MeltaVo
             }
             else
             {
-                Form_Radio_Font_Large.Select();
+                Form_Radio_Font_Large.Checked = true;
 
                 if (!Utility.IsDoubleEncoding(IBaseSettings.SettingSystem.Encoding - 1))
                 {
@@ -634,7 +634,7 @@ namespace MeltaVo
                 if (cellProperties.Value.ToString() == Col_Properties.Text && cellProperties.Enabled == true)
                 {
                     Form_Properties FormProperties = new Form_Properties(e.RowIndex, IBaseLanguage, IBaseSettings, IBaseTerminal);
-                    FormProperties.ShowDialog(this);
+                    if (FormProperties.ShowDialog(this) == DialogResult.OK) SetModified();
                 }
             }
             else if (e.ColumnIndex == (int)FormItemColumns.Col_DataType || e.ColumnIndex == (int)FormItemColumns.Col_InputType)
@@ -659,6 +659,7 @@ namespace MeltaVo
             IBaseSettings.SettingForm.Reset(IBaseTerminal);
 
             SetControlValue(IBaseSettings, IBaseTerminal);
+            SetModified();
         }
 
         private void Form_Combo_BkColor_DrawItem(object sender, DrawItemEventArgs e)

@@ -141,7 +141,7 @@ namespace MeltaVo
             }
 
             Button_Reset.Text = IBaseLanguage.Lang_Global_Reset;
-            ToolTip_Reset.SetToolTip(Button_Reset, IBaseLanguage.Lang_Button_ToolTip_SystemTabReset);
+            ToolTip_Reset.SetToolTip(Button_Reset, IBaseLanguage.Lang_Button_ToolTip_PromptTabReset);
         }
 
         private void SetTreeNodeText(string name, string text)
@@ -254,9 +254,10 @@ namespace MeltaVo
             if (IsSettingUp)
                 return;
 
+            // Mono raises CellValueChanged for the rows SetupGrid adds; filling them is no edit.
+            IsSettingUp = true;
             UpdateContent(e.Node);
-            // Changing the selection marks the panel as modified even without an edit.
-            SetModified();
+            IsSettingUp = false;
         }
 
         private void Grid_Prompt_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -318,7 +319,8 @@ namespace MeltaVo
             // security is left as it is. SetupControl then reloads the selected node.
             IBaseSettings.SettingMsg.Reset((int)IBaseTerminal.ProductID, IBaseTerminal);
             IBaseSettings.SettingPage.Reset((int)IBaseTerminal.ProductID, IBaseTerminal);
-            SetupControl();
+            SetControlValue(IBaseSettings, IBaseTerminal);
+            SetModified();
         }
     }
 }

@@ -414,6 +414,7 @@ namespace MeltaVo
             this.ByteSystem_Input_SN_3610.Name = "ByteSystem_Input_SN_3610";
             this.ByteSystem_Input_SN_3610.Size = new System.Drawing.Size(82, 22);
             this.ByteSystem_Input_SN_3610.TabIndex = 31;
+            this.ByteSystem_Input_SN_3610.TextChanged += new System.EventHandler(this.ByteInput_TextChanged);
             // 
             // Label_SN3610
             // 
@@ -749,7 +750,7 @@ namespace MeltaVo
                 System_Radio_Backlight_On.Enabled = false;
                 Label_TurnOffFor_AlwaysOn.Visible = true;
 
-                System_Radio_Backlight_On.Select();
+                System_Radio_Backlight_On.Checked = true;
                 // A digit is the index here, so a stored byte 50 becomes '2', then 2, which
                 // selects 20 seconds; 48 ('0') selects 0, shown as always on.
                 System_Combo_BKDuration.SelectedIndex = Convert.ToInt32(Convert.ToChar(IBaseSettings.SettingSystem.LCDBacklight_Duration).ToString());
@@ -769,11 +770,11 @@ namespace MeltaVo
 
                 if (IBaseSettings.SettingSystem.BackLight == false)
                 {
-                    System_Radio_Backlight_Off.Select();
+                    System_Radio_Backlight_Off.Checked = true;
                 }
                 else
                 {
-                    System_Radio_Backlight_On.Select();
+                    System_Radio_Backlight_On.Checked = true;
                 }
                 // The list starts at 10 here, so the digit minus one is the index: byte 51 becomes
                 // '3', then 3, index 2, which is 30 seconds. A byte that is not a digit makes
@@ -796,11 +797,11 @@ namespace MeltaVo
 
                 if (IBaseSettings.SettingSystem.BackLight == false)
                 {
-                    System_Radio_Keypad_Backlight_Off.Select();
+                    System_Radio_Keypad_Backlight_Off.Checked = true;
                 }
                 else
                 {
-                    System_Radio_Keypad_Backlight_On.Select();
+                    System_Radio_Keypad_Backlight_On.Checked = true;
                 }
                 // Same digit minus one mapping as the older main backlight list, since both lists
                 // hold 10 to 90.
@@ -835,10 +836,10 @@ namespace MeltaVo
                 if ((encode == null) || (encode.Length == 0))
                     continue;
 
-                dt.Rows.Add(dt.NewRow());
-
-                dt.Rows[i][0] = encode;
-                dt.Rows[i][1] = (int)IBaseTerminal.EncodingList[i];
+                DataRow row = dt.NewRow();
+                row[0] = encode;
+                row[1] = (int)IBaseTerminal.EncodingList[i];
+                dt.Rows.Add(row);
             }
 
             // Clearing the data source first detaches the previous table before the new one is
@@ -1206,10 +1207,16 @@ namespace MeltaVo
         /// Puts the system section back to defaults for the current terminal, then passes the
         /// settings and terminal to SetControlValue.
         /// </summary>
+        private void ByteInput_TextChanged(object sender, EventArgs e)
+        {
+            if (!IsSettingUp) SetModified();
+        }
+
         private void Button_Reset_Click(object sender, EventArgs e)
         {
             IBaseSettings.SettingSystem.Reset(IBaseTerminal);
             SetControlValue(IBaseSettings, IBaseTerminal);
+            SetModified();
         }
 
         /// <summary>

@@ -203,6 +203,7 @@ namespace MeltaVo
 			this.ByteWifi_Input_SSID.Name = "ByteWifi_Input_SSID";
 			this.ByteWifi_Input_SSID.Size = new System.Drawing.Size(174, 22);
 			this.ByteWifi_Input_SSID.TabIndex = 1;
+			this.ByteWifi_Input_SSID.TextChanged += new System.EventHandler(this.ByteInput_TextChanged);
 			// 
 			// Label_SSID
 			// 
@@ -303,6 +304,7 @@ namespace MeltaVo
 			this.ByteWifi_Input_EAP_Password.Name = "ByteWifi_Input_EAP_Password";
 			this.ByteWifi_Input_EAP_Password.Size = new System.Drawing.Size(188, 22);
 			this.ByteWifi_Input_EAP_Password.TabIndex = 27;
+			this.ByteWifi_Input_EAP_Password.TextChanged += new System.EventHandler(this.ByteInput_TextChanged);
 			// 
 			// ByteWifi_Input_EAP_Identity
 			// 
@@ -310,6 +312,7 @@ namespace MeltaVo
 			this.ByteWifi_Input_EAP_Identity.Name = "ByteWifi_Input_EAP_Identity";
 			this.ByteWifi_Input_EAP_Identity.Size = new System.Drawing.Size(188, 22);
 			this.ByteWifi_Input_EAP_Identity.TabIndex = 26;
+			this.ByteWifi_Input_EAP_Identity.TextChanged += new System.EventHandler(this.ByteInput_TextChanged);
 			// 
 			// Panel_Wifi_Authen
 			// 
@@ -798,9 +801,9 @@ namespace MeltaVo
             // Authenticate
             if (IBaseSettings.SettingWifi.Authentication == 1) {
                 // Authentication value 1 means Open System, and any other value selects Share Key.
-                Wifi_Radio_OpenSystem.Select();
+                Wifi_Radio_OpenSystem.Checked = true;
             } else {
-                Wifi_Radio_ShareKey.Select();
+                Wifi_Radio_ShareKey.Checked = true;
             }
 
             // Security
@@ -848,13 +851,13 @@ namespace MeltaVo
             // ActiveWepKey 0 to 3 selects Key1 to Key4. Any other value leaves all four radios as
             // they were.
             if (IBaseSettings.SettingWifi.ActiveWepKey == 0) {
-                Wifi_Radio_Key1.Select();
+                Wifi_Radio_Key1.Checked = true;
             } else if (IBaseSettings.SettingWifi.ActiveWepKey == 1) {
-                Wifi_Radio_Key2.Select();
+                Wifi_Radio_Key2.Checked = true;
             } else if (IBaseSettings.SettingWifi.ActiveWepKey == 2) {
-                Wifi_Radio_Key3.Select();
+                Wifi_Radio_Key3.Checked = true;
             } else if (IBaseSettings.SettingWifi.ActiveWepKey == 3) {
-                Wifi_Radio_Key4.Select();
+                Wifi_Radio_Key4.Checked = true;
             }
 
             // EAP
@@ -922,7 +925,7 @@ namespace MeltaVo
             Label_WPA_Passphrase.Text = IBaseLanguage.Lang_Wifi_WPA2Passphrase;
 
             Button_Reset.Text = IBaseLanguage.Lang_Global_Reset;
-            ToolTip_Reset.SetToolTip(Button_Reset, IBaseLanguage.Lang_Button_ToolTip_SystemTabReset);
+            ToolTip_Reset.SetToolTip(Button_Reset, IBaseLanguage.Lang_Button_ToolTip_WiFiTabReset);
         }
 
         #region Utility
@@ -1265,6 +1268,12 @@ namespace MeltaVo
             // also runs when SetupControl assigns the port text.
             IBaseSettings.SettingWifi.NetConfig.ServerPort[0]= Convert.ToByte(PortNum % 256);
             IBaseSettings.SettingWifi.NetConfig.ServerPort[1] = Convert.ToByte(PortNum / 256);
+            ByteInput_TextChanged(sender, e);
+        }
+
+        private void ByteInput_TextChanged(object sender, EventArgs e)
+        {
+            if (!IsSettingUp) SetModified();
         }
 
         private void Wifi_Button_Server_Print_Click(object sender, EventArgs e)
@@ -1395,6 +1404,7 @@ namespace MeltaVo
             // SetControlValue so the controls follow the reset values.
             IBaseSettings.SettingWifi.Reset();
             SetControlValue(IBaseSettings, IBaseTerminal);
+            SetModified();
         }
 
         #endregion Event

@@ -496,7 +496,6 @@ namespace MeltaVo
         {
             // Control.Visible also reads false when a parent is hidden, so the reads below rely on
             // the form still being shown while this handler runs.
-            this.Close();
 
             // check change amount of checked items
             bUPCA = Label_UPCACheck.Visible;
@@ -509,6 +508,7 @@ namespace MeltaVo
 
             bCoupon = Label_Coupon_Check.Visible;
 
+            this.Close();
             this.DialogResult = DialogResult.OK;
         } // Btn_OK_Click
 

@@ -44,9 +44,8 @@ namespace MeltaVo
             BgColor = system.BgColor;
             VibratorDuration = system.VibratorDuration;
             Connect_Interface = system.Connect_Interface;
-            // The setter keeps the reference, so this copy shares its key array with the source.
-            // The colour setters copy into this object's own arrays instead.
-            SN3610 = system.SN3610;
+            // The key array is copied, like the colour setters copy into this object's own arrays.
+            SN3610 = (Byte[])system.SN3610.Clone();
             LCDBacklight_Duration = system.LCDBacklight_Duration;
         }
         /// <summary>

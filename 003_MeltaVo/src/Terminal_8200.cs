@@ -156,7 +156,7 @@ namespace MeltaVo
                 /*ZBA_DOWNLOAD_MENU*/
                 new string[]{ "1. Interface        ",   "2. Baud Rate        ",     	 "3. Quick Setup      " }, 
                 /*ZBA_DOWNLOAD_INTERFACE_ITEM*/
-                new string[]{  "1. RS-232            " , "2. USB VCOM         ",	        "3. USB VCOM_CDC     "}, 
+                new string[]{  "1. RS-232           " , "2. USB VCOM         ",	        "3. USB VCOM_CDC     "}, 
                 /*ZBA_BAUD_RATE_ITEM*/
                 new string[]{ "1. 115200 bps       ",   "2. 57600 bps        ",     	"3. 38400 bps        ",     "4. 19200 bps        ",
                                 "5. 9600 bps         " },

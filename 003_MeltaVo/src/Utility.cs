@@ -186,8 +186,8 @@ namespace MeltaVo
 
         static internal void SaveEncoding(int nIndex)
         {
-            Settings.Default.Encoding = nIndex;
-            Settings.Default.Save();
+            Properties.Settings.Default.Encoding = nIndex;
+            Properties.Settings.Default.Save();
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace MeltaVo
         /// </summary>
         static internal int GetEncoding()
         {
-            return UtilityConst.Encoding_ID[Settings.Default.Encoding];
+            return UtilityConst.Encoding_ID[Properties.Settings.Default.Encoding];
         }
 
         static internal string GetStringFromByteArr(byte[] input)

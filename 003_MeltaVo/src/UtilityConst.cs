@@ -14,6 +14,19 @@ namespace MeltaVo
     
         internal const int HEADER_VERSION_LENGTH = 7;//固件的版本占n个字节
 
+        // Section sizes of the settings image; the header arrays are SIZE + 1 long.
+        internal const int SIZE_HEADER_VERSION = 6;
+        internal const int SIZE_WARN_VERSION = 6;
+        internal const int SIZE_HEADER_RESERVED = 496;
+        internal const int SIZE_SETTING_TAIL = 512;
+        internal const int SIZE_SETTING_PROMPT = 10240;
+        internal const int SIZE_SETTING_MSG = 5120;
+
+        internal enum PromptLine
+        {
+            DefaultLine = 16
+        }
+
 
         //----------------------System----------------------------------------
         internal const int SYSTEM_POWEROFF_BUF_MAX_LEN = 2;//睡眠时间
