@@ -269,6 +269,7 @@ namespace MeltaVo
 			this.GridWifi_Input_WPA_Passphrase.Name = "GridWifi_Input_WPA_Passphrase";
 			this.GridWifi_Input_WPA_Passphrase.Size = new System.Drawing.Size(178, 22);
 			this.GridWifi_Input_WPA_Passphrase.TabIndex = 28;
+			this.GridWifi_Input_WPA_Passphrase.TextChanged += new System.EventHandler(this.ByteInput_TextChanged);
 			// 
 			// GridWifi_Input_Key4
 			// 
@@ -276,6 +277,7 @@ namespace MeltaVo
 			this.GridWifi_Input_Key4.Name = "GridWifi_Input_Key4";
 			this.GridWifi_Input_Key4.Size = new System.Drawing.Size(175, 22);
 			this.GridWifi_Input_Key4.TabIndex = 21;
+			this.GridWifi_Input_Key4.TextChanged += new System.EventHandler(this.ByteInput_TextChanged);
 			// 
 			// GridWifi_Input_Key3
 			// 
@@ -283,6 +285,7 @@ namespace MeltaVo
 			this.GridWifi_Input_Key3.Name = "GridWifi_Input_Key3";
 			this.GridWifi_Input_Key3.Size = new System.Drawing.Size(175, 22);
 			this.GridWifi_Input_Key3.TabIndex = 20;
+			this.GridWifi_Input_Key3.TextChanged += new System.EventHandler(this.ByteInput_TextChanged);
 			// 
 			// GridWifi_Input_Key2
 			// 
@@ -290,6 +293,7 @@ namespace MeltaVo
 			this.GridWifi_Input_Key2.Name = "GridWifi_Input_Key2";
 			this.GridWifi_Input_Key2.Size = new System.Drawing.Size(175, 22);
 			this.GridWifi_Input_Key2.TabIndex = 19;
+			this.GridWifi_Input_Key2.TextChanged += new System.EventHandler(this.ByteInput_TextChanged);
 			// 
 			// GridWifi_Input_Key1
 			// 
@@ -297,6 +301,7 @@ namespace MeltaVo
 			this.GridWifi_Input_Key1.Name = "GridWifi_Input_Key1";
 			this.GridWifi_Input_Key1.Size = new System.Drawing.Size(175, 22);
 			this.GridWifi_Input_Key1.TabIndex = 18;
+			this.GridWifi_Input_Key1.TextChanged += new System.EventHandler(this.ByteInput_TextChanged);
 			// 
 			// ByteWifi_Input_EAP_Password
 			// 
@@ -546,6 +551,7 @@ namespace MeltaVo
 			this.Wifi_IPInput_TerminalIP.Name = "Wifi_IPInput_TerminalIP";
 			this.Wifi_IPInput_TerminalIP.Size = new System.Drawing.Size(128, 18);
 			this.Wifi_IPInput_TerminalIP.TabIndex = 7;
+			this.Wifi_IPInput_TerminalIP.TextChanged += new System.EventHandler(this.ByteInput_TextChanged);
 			this.Wifi_IPInput_TerminalIP.ToolTipText = "";
 			// 
 			// TablePanel
@@ -617,6 +623,7 @@ namespace MeltaVo
 			this.Wifi_IPInput_Subnet.Name = "Wifi_IPInput_Subnet";
 			this.Wifi_IPInput_Subnet.Size = new System.Drawing.Size(128, 18);
 			this.Wifi_IPInput_Subnet.TabIndex = 4;
+			this.Wifi_IPInput_Subnet.TextChanged += new System.EventHandler(this.ByteInput_TextChanged);
 			this.Wifi_IPInput_Subnet.ToolTipText = "";
 			// 
 			// Wifi_IPInput_Gateway
@@ -625,6 +632,7 @@ namespace MeltaVo
 			this.Wifi_IPInput_Gateway.Name = "Wifi_IPInput_Gateway";
 			this.Wifi_IPInput_Gateway.Size = new System.Drawing.Size(128, 18);
 			this.Wifi_IPInput_Gateway.TabIndex = 5;
+			this.Wifi_IPInput_Gateway.TextChanged += new System.EventHandler(this.ByteInput_TextChanged);
 			this.Wifi_IPInput_Gateway.ToolTipText = "";
 			// 
 			// Wifi_IPInput_DNSServer
@@ -633,6 +641,7 @@ namespace MeltaVo
 			this.Wifi_IPInput_DNSServer.Name = "Wifi_IPInput_DNSServer";
 			this.Wifi_IPInput_DNSServer.Size = new System.Drawing.Size(128, 18);
 			this.Wifi_IPInput_DNSServer.TabIndex = 6;
+			this.Wifi_IPInput_DNSServer.TextChanged += new System.EventHandler(this.ByteInput_TextChanged);
 			this.Wifi_IPInput_DNSServer.ToolTipText = "";
 			// 
 			// Group_Wifi_Server
@@ -655,6 +664,7 @@ namespace MeltaVo
 			this.Wifi_IPInput_ServerIP.Name = "Wifi_IPInput_ServerIP";
 			this.Wifi_IPInput_ServerIP.Size = new System.Drawing.Size(128, 18);
 			this.Wifi_IPInput_ServerIP.TabIndex = 8;
+			this.Wifi_IPInput_ServerIP.TextChanged += new System.EventHandler(this.ByteInput_TextChanged);
 			this.Wifi_IPInput_ServerIP.ToolTipText = "";
 			// 
 			// Wifi_Button_Server_Print
