@@ -122,7 +122,8 @@ namespace MeltaVo
 
         /// <summary>
         /// 16 columns; row r, column c holds the byte (first rounded down to 16) + r*16 + c. Cells
-        /// outside the type's range stay empty and cannot be picked (the NUL cell of ASCII).
+        /// outside the type's range stay empty and cannot be picked (the NUL cell of ASCII). Control
+        /// codes show their bare names ("GS"), the space shows "SP".
         /// </summary>
         private void SetupTable()
         {
@@ -143,6 +144,7 @@ namespace MeltaVo
                     if (value < m_nFirst || value > m_nLast || (value == 0 && IsTextGrid(m_Type))) continue;
                     GetGridText(m_Type, (byte)value, ref cells[c], 1);
                     if (cells[c] == " ") cells[c] = "SP";
+                    else if (cells[c].Length > 1) cells[c] = cells[c].Trim('<', '>');
                 }
                 int row = Grid_Table.Rows.Add(cells);
                 Grid_Table.Rows[row].HeaderCell.Value = (nBase / 16 + r).ToString("X") + "x";

@@ -14,6 +14,7 @@ namespace MeltaVo.Utilities
     {
         private byte[] m_IP;
         private TextBox[] m_Fields;
+        private Label[] m_Dots;
         private string m_szToolTip = "";
         /// <summary>
         /// True only while Setup fills the fields.
@@ -24,6 +25,24 @@ namespace MeltaVo.Utilities
         {
             InitializeComponent();
             m_Fields = new TextBox[] { Input_1, Input_2, Input_3, Input_4 };
+            m_Dots = new Label[] { Label_Dot1, Label_Dot2, Label_Dot3 };
+        }
+
+        /// <summary>
+        /// Spreads the four fields and three dots over the client width, whatever size and font
+        /// scaling the parent gives the control.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (m_Fields == null) return;
+            int dot = 7;
+            int width = (ClientSize.Width - 3 * dot) / 4;
+            for (int i = 0; i < 4; i++)
+            {
+                m_Fields[i].SetBounds(i * (width + dot), 1, width, m_Fields[i].Height);
+                if (i < 3) m_Dots[i].SetBounds(i * (width + dot) + width, 1, dot, m_Fields[i].Height);
+            }
         }
 
         public void Setup(byte[] ip)

@@ -1,6 +1,8 @@
 using System;
 using System.Configuration;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -159,6 +161,34 @@ public class ConfigTabsTests : IDisposable
         Assert.Equal(exp.GetBytes(), Doc.GetBytes());
         Assert.Equal(0x08, Doc.GetBytes()[3584 + 545]);
         Assert.True(dlg.GetModified());
+    }
+
+    [Fact]
+    public void Wifi_print_buttons_preview_the_quick_setup_sheet()
+    {
+        // Mono's preview needs an installed printer (CUPS with a PDF queue), else it only shows an error box.
+        Assert.NotEmpty(PrinterSettings.InstalledPrinters);
+        Start(4);
+        Configure(() =>
+        {
+            Tab("Tab_WiFi");
+            foreach (var button in new[] { "Wifi_Button_Server_Print", "Wifi_Button_SSID_Print" })
+            {
+                WhenIdle(() =>
+                {
+                    var preview = Application.OpenForms.OfType<PrintPreviewDialog>().Single();
+                    var pc = new PreviewPrintController();
+                    preview.Document.PrintController = pc;
+                    preview.Document.Print();
+                    var page = new Bitmap(pc.GetPreviewPageInfo().Single().Image);
+                    preview.Close();
+                    // The barcodes are drawn from y = 350, centred on the page.
+                    Assert.Contains(Enumerable.Range(0, page.Width), x => page.GetPixel(x, 375).R < 128);
+                });
+                P<Button>("My_Panel_Wifi", button).PerformClick();
+                Check();
+            }
+        }, ok: false);
     }
 
     [Fact]
