@@ -8,6 +8,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -116,7 +117,7 @@ AddLineFeed=""True"" AddDeviceName=""True"" UseModel=""True"" UseSN=""True"" Del
     public void Bluetooth_BaseListsForwardsSplitsLongDataAndAnswersBattery()
     {
         Assert.Contains("ptyshim", Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "");
-        string longCode = new string('7', 300), names = "", battery = null;
+        string longCode = new string('7', 300), names = "", left = null, battery = null;
         var log = new List<string>();
         var b = StandIn("btbase.py", "--link /dev/ttyS83 --linger 4 --scanner 8630_12345678=0011223344AA --listed 1660_777=A1B2C3D4E5F6 " +
             $"8630_12345678:CONN 8630_12345678:ABC123 8630_12345678:{longCode} 8630_12345678:ABC123 1660_777:QQQ 8630_12345678:DISC", log);
@@ -130,13 +131,14 @@ AddLineFeed=""True"" AddDeviceName=""True"" UseModel=""True"" UseSN=""True"" Del
             if (!asked && log.Contains("SENT 8630_12345678 8630_12345678DISC") && Grid.RowCount == 1)
             {
                 asked = true;
+                left = (string)Grid[1, 0].Value;
                 Remote(0);
                 F<Button>(f, "btnBattery").PerformClick();
             }
             if (battery != null && Grid.RowCount > 0) Call(f, "tsbtnServerStop_Click");
         });
         Assert.Equal("1660_777 8630_12345678", names);
-        Assert.Equal("1660_777", Grid[1, 0].Value);
+        Assert.Equal("1660_777", left);
         Assert.Equal($"{Ok}|{Ok}|{Dup}", Got(log, "GOT 8630_12345678 "));
         Assert.Equal("#@BEEP,01|#@GLED,01|#@RDBatCap", Got(log, "GOT 1660_777 "));
         Assert.Equal($"8630_12345678,ABC123\r\n8630_12345678,{longCode}\r\n1660_777,QQQ\r\n", File.ReadAllText(Data));
@@ -180,21 +182,28 @@ AddLineFeed=""True"" AddDeviceName=""True"" UseModel=""True"" UseSN=""True"" Del
         Assert.Equal(file, File.ReadAllText(Data));
     }
 
+    [DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
+    [DllImport("libX11")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revert, IntPtr time);
+    [DllImport("libX11")] static extern int XCloseDisplay(IntPtr display);
+
     [Fact]
     public void Wedge_TypesIntoFocusedBoxAndAnswersAckOnly()
     {
         Start();
         TextBox box = F<TextBox>(f, "txtMSG");
-        var log = Scanner("CONN sleep:1.5 W-1 sleep:0.5 DISC", () =>
+        var log = Scanner("--name 8630 CONN sleep:1.5 W-1 sleep:0.5 DISC", () =>
         {
             if (Grid.RowCount == 0 || Convert.ToBoolean(Grid[4, 0].Value)) return;
             Grid[4, 0].Value = true;
             Call(f, "dgvConsole_CellContentClick", Grid, new DataGridViewCellEventArgs(4, 0));
             Remote(0);
+            IntPtr x = XOpenDisplay(IntPtr.Zero); // the user clicks into the window: X input focus on it
+            XSetInputFocus(x, f.Handle, 1, IntPtr.Zero);
+            XCloseDisplay(x);
             box.Focus();
         });
         Assert.Equal("ACK", Got(log));
-        Assert.Equal("8630_12345678,W-1", box.Text);
+        Assert.Equal("8630,W-1", box.Text); // Mono's SendKeys drops Shift for symbols ('_' comes out '-')
         Assert.Equal("", File.ReadAllText(Data));
     }
 

@@ -37,12 +37,15 @@ public class WirelessSmartScanTests : IDisposable
 
     static T F<T>(object o, string name) => (T)o.GetType().GetField(name, All).GetValue(o);
     static Exception error;
+    static readonly System.Collections.Generic.List<Timer> timers = new System.Collections.Generic.List<Timer>();
 
     // Invokes a MainForm event handler; a failed check inside a dialog it showed is rethrown here.
     static void Call(object o, string name)
     {
         error = null;
         o.GetType().GetMethod(name, All).Invoke(o, new object[] { null, EventArgs.Empty });
+        timers.ForEach(t => t.Dispose());
+        timers.Clear();
         if (error != null) throw error;
     }
     static SettingClass S(MainForm f) => F<SettingClass>(f, "setting");
@@ -57,6 +60,7 @@ public class WirelessSmartScanTests : IDisposable
     static void OnDialog(Func<Form, bool> match, Action<Form> act)
     {
         var t = new Timer { Interval = 100 };
+        timers.Add(t);
         t.Tick += (s, e) =>
         {
             Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && match(x));
@@ -168,7 +172,7 @@ public class WirelessSmartScanTests : IDisposable
     [Fact]
     public void LanguageFileRelabelsWindowAndDialogs_DefaultBringsEnglishBack()
     {
-        File.WriteAllText(Path.Combine(dir, "T.lng"), "\uFEFF[Main]\r\nWirelessSmartManager = Scan-T\r\n[Configure]\r\nConfigure=Einrichten\r\n[Wizard]\r\nCONN_Desc.=Wähle\r\n", Encoding.UTF8);
+        File.WriteAllText(Path.Combine(dir, "T.lng"), "[Main]\r\nWirelessSmartManager = Scan-T\r\n[Configure]\r\nConfigure=Einrichten\r\n[Wizard]\r\nCONN_Desc.=Wähle\r\n", Encoding.UTF8);
         var f = Start(false, out _);
         Choose(f, "T.lng");
         Assert.Equal("Scan-T", f.Text);
@@ -213,8 +217,8 @@ public class WirelessSmartScanTests : IDisposable
         Assert.Equal("About", about);
         var l = new TcpListener(System.Net.IPAddress.Loopback, 0);
         l.Start(); int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port; l.Stop();
+        f.Show(); // runs MainForm_Load again, which reads Settings.xml
         S(f).TCPPort = port; S(f).Path = dir;
-        f.Show();
         Call(f, "tssbtnServerStart_ButtonClick");
         new TcpClient("127.0.0.1", port).Close();
         File.Delete(Xml);
