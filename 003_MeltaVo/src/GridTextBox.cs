@@ -99,6 +99,7 @@ namespace MeltaVo.Utilities
                 Array.Clear(m_ByteBuf, 0, ValidLen);
                 Array.Copy(grid.GetBuffer, m_ByteBuf, ValidLen);
                 SetupControl();
+                OnTextChanged(EventArgs.Empty);
             }
             grid.Dispose();
         }

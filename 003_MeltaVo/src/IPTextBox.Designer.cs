@@ -45,6 +45,7 @@ namespace MeltaVo.Utilities
             this.Label_Dot1.Name = "Label_Dot1";
             this.Label_Dot1.Size = new System.Drawing.Size(7, 14);
             this.Label_Dot1.Text = ".";
+            this.Label_Dot1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // Input_2
             // 
@@ -65,6 +66,7 @@ namespace MeltaVo.Utilities
             this.Label_Dot2.Name = "Label_Dot2";
             this.Label_Dot2.Size = new System.Drawing.Size(7, 14);
             this.Label_Dot2.Text = ".";
+            this.Label_Dot2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // Input_3
             // 
@@ -85,6 +87,7 @@ namespace MeltaVo.Utilities
             this.Label_Dot3.Name = "Label_Dot3";
             this.Label_Dot3.Size = new System.Drawing.Size(7, 14);
             this.Label_Dot3.Text = ".";
+            this.Label_Dot3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // Input_4
             // 

@@ -41,7 +41,7 @@ namespace MeltaVo.Utilities
             for (int i = 0; i < 4; i++)
             {
                 m_Fields[i].SetBounds(i * (width + dot), 1, width, m_Fields[i].Height);
-                if (i < 3) m_Dots[i].SetBounds(i * (width + dot) + width, 1, dot, m_Fields[i].Height);
+                if (i < 3) m_Dots[i].SetBounds(i * (width + dot) + width, 0, dot, ClientSize.Height);
             }
         }
 
@@ -115,6 +115,7 @@ namespace MeltaVo.Utilities
                 return;
             }
             m_IP[Array.IndexOf(m_Fields, field)] = (byte)value;
+            OnTextChanged(e);
         }
 
         private void Input_KeyPress(object sender, KeyPressEventArgs e)

@@ -44,7 +44,7 @@ namespace MeltaVo
             this.Grid_Symbo = new System.Windows.Forms.DataGridView();
             this.Col_Enable = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.Col_Name = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Col_More = new MeltaVo.Panel_Form.DataGridViewDisableButtonColumn();
+            this.Col_More = new System.Windows.Forms.DataGridViewButtonColumn();
             this.Label_GSReplace = new System.Windows.Forms.Label();
             this.Input_GSReplace = new System.Windows.Forms.TextBox();
             this.Button_CodeID = new System.Windows.Forms.Button();
@@ -235,8 +235,6 @@ namespace MeltaVo
             this.Col_Name.ReadOnly = true;
             this.Col_Name.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.Col_More.Name = "Col_More";
-            this.Col_More.Text = "More";
-            this.Col_More.UseColumnTextForButtonValue = true;
             this.Col_More.Width = 80;
             this.Label_GSReplace.AutoSize = true;
             this.Label_GSReplace.Location = new System.Drawing.Point(10, 250);
@@ -326,7 +324,7 @@ namespace MeltaVo
         private System.Windows.Forms.DataGridView Grid_Symbo;
         private System.Windows.Forms.DataGridViewCheckBoxColumn Col_Enable;
         private System.Windows.Forms.DataGridViewTextBoxColumn Col_Name;
-        private MeltaVo.Panel_Form.DataGridViewDisableButtonColumn Col_More;
+        private System.Windows.Forms.DataGridViewButtonColumn Col_More;
         private System.Windows.Forms.Label Label_GSReplace;
         private System.Windows.Forms.TextBox Input_GSReplace;
         private System.Windows.Forms.Button Button_CodeID;

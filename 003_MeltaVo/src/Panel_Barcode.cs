@@ -85,7 +85,6 @@ namespace MeltaVo
             SetItems(Combo_Illum, lang.Lang_Barcode_2D_LEDIllumOption);
             SetItems(Combo_AimPattern, lang.Lang_Barcode_2D_AimingPatternOption);
             SetItems(Combo_Inverse, lang.Lang_Barcode_2D_1DInverseOption);
-            Col_More.Text = lang.Lang_Barcode_More;
             Label_GSReplace.Text = lang.Lang_Symbo_More_GS1128ReplaceSeparator;
             Button_CodeID.Text = lang.Lang_Barcode_CodeID;
             Button_Advanced.Text = lang.Lang_Barcode_AdvancedSettings;
@@ -166,14 +165,15 @@ namespace MeltaVo
             foreach (SymboItem item in m_SymboList)
             {
                 // Cells are built per row: an option group has no enable box, and only rows with a
-                // dialog get an enabled "More" button.
+                // dialog get a "More" button.
                 DataGridViewRow row = new DataGridViewRow();
                 row.Cells.Add((item.Get != null) ? (DataGridViewCell)new DataGridViewCheckBoxCell() : new DataGridViewTextBoxCell());
                 row.Cells.Add(new DataGridViewTextBoxCell());
-                row.Cells.Add(new Panel_Form.DataGridViewDisableButtonCell());
+                row.Cells.Add((item.More != null) ? (DataGridViewCell)new DataGridViewButtonCell() : new DataGridViewTextBoxCell());
                 row.Cells[0].ReadOnly = (item.Get == null);
                 row.Cells[1].Value = item.Name;
-                ((Panel_Form.DataGridViewDisableButtonCell)row.Cells[2]).Enabled = (item.More != null);
+                row.Cells[2].Value = (item.More != null) ? IBaseLanguage.Lang_Barcode_More : "";
+                row.Cells[2].ReadOnly = (item.More == null);
                 Grid_Symbo.Rows.Add(row);
             }
             LoadSymbologyValues();
@@ -559,7 +559,7 @@ namespace MeltaVo
             if (e.RowIndex < 0 || e.ColumnIndex != 2 || e.RowIndex >= m_SymboList.Count)
                 return;
 
-            if (((Panel_Form.DataGridViewDisableButtonCell)Grid_Symbo.Rows[e.RowIndex].Cells[2]).Enabled)
+            if (m_SymboList[e.RowIndex].More != null)
                 m_SymboList[e.RowIndex].More();
         }
 
