@@ -142,6 +142,9 @@ namespace MeltaVo
             // serialPort1
             // 
             this.serialPort1.BaudRate = 115200;
+            // Mono's setter throws NotImplementedException; there ReadPort hands on 4 bytes at a time.
+            if (Environment.OSVersion.Platform != PlatformID.Unix)
+                this.serialPort1.ReceivedBytesThreshold = 4;
             // 
             // Label_Interface
             // 
@@ -946,7 +949,8 @@ namespace MeltaVo
 
                 // Attached before VERSION is written so the first reply is handled.
                 this.serialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.serialPort1_DataReceived);
-                new System.Threading.Thread(ReadPort) { IsBackground = true }.Start();
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    new System.Threading.Thread(ReadPort) { IsBackground = true }.Start();
 
                 UpdateProgressStatus(DownloadStatus.DOWNLOAD_INIT);
                 // Waits 500 ms after opening before the first command.

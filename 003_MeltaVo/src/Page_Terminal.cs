@@ -14,6 +14,7 @@ namespace MeltaVo
         public Page_Terminal()
         {
             InitializeComponent();
+            ByteInput_HomeUrl.Setup(new byte[UtilityConst.WIFI_IP_MAX_LEN], UtilityConst.WIFI_IP_MAX_LEN);
         }
 
         public UserControl Content
@@ -144,7 +145,6 @@ namespace MeltaVo
             Label_Reader.Text = page_Lang.Lang_Wizard_Terminal_ReaderType;
 
             Label_HomeURL.Text = page_Lang.Lang_Wizard_Terminal_HomeURL;
-            ByteInput_HomeUrl.Setup(new byte[UtilityConst.WIFI_IP_MAX_LEN], UtilityConst.WIFI_IP_MAX_LEN);
         }
 
         #endregion

@@ -321,7 +321,8 @@ namespace MeltaVo
                 else
                 {
                     szBuf = file.ReadToEnd();
-                    ParseStringToLang(szBuf, ref lang);
+                    if (!ParseStringToLang(szBuf, ref lang))
+                        return false;
                     if (lang.LangCodePage == null)
                     {
                         lang.LangCodePage = file.CurrentEncoding.CodePage.ToString();

@@ -64,7 +64,7 @@ public class DownloadTests
         return text;
     }
 
-    void Download() => UI(() => C<Button>("Btn_Download").PerformClick());
+    void Download() => main.BeginInvoke((Action)(() => C<Button>("Btn_Download").PerformClick()));
 
     // Starts the stand-in, Main with the product (1 = 8200, 4 = 8600), opens Utility > Download
     // Settings, runs drive on a helper thread and leaves the dialog with Cancel.
@@ -96,7 +96,7 @@ public class DownloadTests
         });
         t.Start();
         F<ToolStripMenuItem>(main, "Menu_Download_Settings").PerformClick();
-        t.Join();
+        while (t.IsAlive) { Application.DoEvents(); Thread.Sleep(10); }
         main.Close();
         term.Kill();
         term.WaitForExit();
