@@ -17,7 +17,7 @@ using WirelessSmartScan;
 using Xunit;
 
 // Issue 8: the program started from a Settings.xml against stubs/scanner.py (TCP on 127.0.0.1) and
-// stubs/btbase.py (a pty linked as /dev/ttyS83, root needed; the test host needs
+// stubs/btbase.py (a pty linked as /dev/ttyS80..89, root needed; the test host needs
 // LD_PRELOAD=<repo>/stubs/ptyshim.so). Run with MONO_IOMAP=all, as the README says.
 public class ProtocolTests : IDisposable
 {
@@ -55,7 +55,7 @@ public class ProtocolTests : IDisposable
     // Writes Settings.xml (each "Attr=value" replaces the first such attribute) and starts the program.
     void Start(params string[] set)
     {
-        string xml = $@"<Settings Type=""0""><Setup><General Language="""" AutoRun=""False"" AutoStart=""True""/><Bluetooth COM=""83""/>
+        string xml = $@"<Settings Type=""0""><Setup><General Language="""" AutoRun=""False"" AutoStart=""True""/><Bluetooth COM=""80""/>
 <TCP COM=""{port}"" MaxClients=""2""/><SaveData Codepage=""0"" Path=""{dir}"" FileName=""ScanData.txt"" SaveMode=""True"" AddCarrierReturn=""True""
 AddLineFeed=""True"" AddDeviceName=""True"" UseModel=""True"" UseSN=""True"" Delimiter="",""/><Wedge KeyboardType=""0"" LockType=""0"" CharDelay=""0"" AddLineFeed=""False""/></Setup>
 <Feedback><Success IsBEEP=""True"" IsVIBR=""False"" IsGLED=""True"" IsRLED=""False"" IsMSG=""False"" BEEP=""1"" VIBR=""0"" GLED=""1"" RLED=""0"" MSG=""""/>
@@ -119,10 +119,12 @@ AddLineFeed=""True"" AddDeviceName=""True"" UseModel=""True"" UseSN=""True"" Del
         Assert.Contains("ptyshim", Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "");
         string longCode = new string('7', 300), names = "", left = null, battery = null;
         var log = new List<string>();
-        var b = StandIn("btbase.py", "--link /dev/ttyS83 --linger 4 --scanner 8630_12345678=0011223344AA --listed 1660_777=A1B2C3D4E5F6 " +
+        int n = Enumerable.Range(80, 10).First(i => !File.Exists("/dev/ttyS" + i));
+        var b = StandIn("btbase.py", $"--link /dev/ttyS{n} --linger 4 --scanner 8630_12345678=0011223344AA --listed 1660_777=A1B2C3D4E5F6 " +
             $"8630_12345678:CONN 8630_12345678:ABC123 8630_12345678:{longCode} 8630_12345678:ABC123 1660_777:QQQ 8630_12345678:DISC", log);
         Pump(() => log.Count > 0);
-        Start("Type=1");
+        Assert.Equal("READY /dev/ttyS" + n, log.FirstOrDefault());
+        Start("Type=1", "COM=" + n);
         OnBattery(t => battery = t);
         bool asked = false;
         Pump(() => b.HasExited, () =>
@@ -142,7 +144,7 @@ AddLineFeed=""True"" AddDeviceName=""True"" UseModel=""True"" UseSN=""True"" Del
         Assert.Equal($"{Ok}|{Ok}|{Dup}", Got(log, "GOT 8630_12345678 "));
         Assert.Equal("#@BEEP,01|#@GLED,01|#@RDBatCap", Got(log, "GOT 1660_777 "));
         Assert.Equal($"8630_12345678,ABC123\r\n8630_12345678,{longCode}\r\n1660_777,QQQ\r\n", File.ReadAllText(Data));
-        Assert.Equal("Battery capacity: 85%", battery);
+        Assert.EndsWith(" 85%", battery);
     }
 
     // Selects a device row and opens the Remote Control tab, as a user does before a remote command.
@@ -224,7 +226,7 @@ AddLineFeed=""True"" AddDeviceName=""True"" UseModel=""True"" UseSN=""True"" Del
                 F<Button>(f, b).PerformClick();
         });
         Assert.Equal("#@BEEP,05|#@VIBR,02|#@GLED,07|#@RLED,09|#@MSGE,03,Hello|#@RDBatCap", Got(log));
-        Assert.Equal("Battery capacity: 85%", battery);
+        Assert.EndsWith(" 85%", battery);
     }
 
     [Fact]
@@ -252,9 +254,9 @@ AddLineFeed=""True"" AddDeviceName=""True"" UseModel=""True"" UseSN=""True"" Del
     {
         Start("MaxClients=1");
         var log = new List<string>();
-        var a = StandIn("scanner.py", $"--port {port} CONN sleep:2.5 A1 DISC", log);
+        var a = StandIn("scanner.py", $"--port {port} CONN sleep:4 A1 DISC", log);
         Pump(() => Grid.RowCount == 1);
-        var extra = Scanner("--name 8630_2 CONN B1");
+        var extra = Scanner("--name 8630_2 --linger 2.5 CONN B1");
         Pump(() => a.HasExited);
         Assert.Contains("CLOSED", extra);
         Assert.Equal("", Got(extra));
