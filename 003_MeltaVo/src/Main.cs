@@ -59,6 +59,9 @@ namespace MeltaVo
         public Main()
         {
             InitializeComponent();
+            // Mono sizes the top panel for the menu row alone, which hides the toolbar row below it.
+            toolStripContainer1.TopToolStripPanel.AutoSize = false;
+            toolStripContainer1.TopToolStripPanel.Height = toolStrip1.Bottom;
 
             SetupOpenSaveDlg();
 
