@@ -28,8 +28,12 @@ p.add_argument("steps", nargs="*")
 a = p.parse_args()
 
 
+lock = threading.Lock()
+
+
 def log(text):
-    print(text, flush=True)
+    with lock:  # the reader thread logs too: one whole line at a time
+        print(text, flush=True)
 
 
 s = socket.create_connection(("127.0.0.1", a.port), timeout=5)
