@@ -496,11 +496,8 @@ namespace WirelessSmartScan
                     Remove remove = new Remove(RemoveDevice);
                     this.Invoke(remove, new object[] { socketData.m_currentSocket });
                 }
-                if (FindEmptyChannel() == -1)
-                {
-                    socketData.m_currentSocket.Shutdown(SocketShutdown.Both);
-                    socketData.m_currentSocket.Close();
-                }
+                socketData.m_currentSocket.Shutdown(SocketShutdown.Both);
+                socketData.m_currentSocket.Close();
             }
             catch (Exception)
             {

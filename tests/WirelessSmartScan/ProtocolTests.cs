@@ -249,19 +249,25 @@ AddLineFeed=""True"" AddDeviceName=""True"" UseModel=""True"" UseSN=""True"" Del
         p.Kill();
     }
 
+    // Slots of scanners that logged out are free again; a connection beyond the maximum is refused.
     [Fact]
     public void MoreClientsThanMaximum_ExtraConnectionRefused()
     {
-        Start("MaxClients=1");
-        var log = new List<string>();
-        var a = StandIn("scanner.py", $"--port {port} CONN sleep:4 A1 DISC", log);
-        Pump(() => Grid.RowCount == 1);
-        var extra = Scanner("--name 8630_2 --linger 2.5 CONN B1");
-        Pump(() => a.HasExited);
+        Start("MaxClients=2");
+        Assert.Equal(Ok, Got(Scanner("--name 8630_1 CONN A1 DISC")));
+        Assert.Equal(Ok, Got(Scanner("--name 8630_2 CONN A2 DISC")));
+        List<string> log3 = new List<string>(), log4 = new List<string>();
+        var a = StandIn("scanner.py", $"--port {port} --name 8630_3 CONN B3 sleep:5", log3);
+        Pump(() => log3.Contains("GOT ACK"));
+        var b = StandIn("scanner.py", $"--port {port} --name 8630_4 CONN B4 sleep:3", log4);
+        Pump(() => log4.Contains("GOT ACK"));
+        var extra = Scanner("--name 8630_5 CONN C5");
+        Pump(() => a.HasExited && b.HasExited);
         Assert.Contains("CLOSED", extra);
         Assert.Equal("", Got(extra));
-        Assert.Equal(Ok, Got(log));
-        Assert.Equal("8630_12345678,A1\r\n", File.ReadAllText(Data));
+        Assert.Equal(Ok, Got(log3));
+        Assert.Equal(Ok, Got(log4));
+        Assert.Equal("8630_1,A1\r\n8630_2,A2\r\n8630_3,B3\r\n8630_4,B4\r\n", File.ReadAllText(Data));
     }
 
     [Theory]
