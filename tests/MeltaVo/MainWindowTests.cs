@@ -78,7 +78,7 @@ public class MainWindowTests : IDisposable
     static Settings Doc(Main m) => F<Settings>(m, "m_settings");
     static TerminalBase Term(Main m) => F<TerminalBase>(m, "m_Terminal");
     static Language Lang(Main m) => F<Language>(m, "m_Main_Language");
-    static string Tree(Main m)
+    internal static string Tree(Main m)
     {
         var sb = new StringBuilder();
         Action<TreeNodeCollection> walk = null;

@@ -96,6 +96,11 @@ public class PanelBarcodeTests : IDisposable
         exp.SettingReader.Reader_Type = 4; e2.ScanMode_2D_Port1 = 3; e2.PickListMode = true; e2.Code11 = !e2.Code11;
         Assert.True(e1.Code128);
         Assert.Equal(exp.GetBytes(), Doc.GetBytes());
+        // The 2D captions that the tree joins straight to their values carry their own separator.
+        string tree = MainWindowTests.Tree(main);
+        foreach (string caption in new[] { "Data Matrix inverse", "Data Matrix mirror", "QR Code inverse", "Aztec inverse", "UPC/EAN add-on",
+            "Length option", "Check digits", "UPC composite mode", "Transmit/decode mode", "Escape characters" })
+            Assert.Contains("\n" + caption + ": ", tree);
     }
 
     [Theory]
