@@ -855,7 +855,7 @@ namespace MeltaVo
 
             szfront = lang.Lang_2DSymbo_Code11 + " : ";
             CreateChildNode(lang, parent, setting.SettingReader.ReaderCode2D.Code11, szfront, ref node);
-            // The Code 11 label has no " : " separator. Codes: 0 check digits disabled, 1 one
+            // The Code 11 caption carries its own separator. Codes: 0 check digits disabled, 1 one
             // digit, 2 two digits.
             szfront = lang.Lang_Symbo_More_2DCode11CheckDigits;
             int code11_digit = setting.SettingReader.ReaderCode2D.VyCode11Check;
@@ -1014,7 +1014,7 @@ namespace MeltaVo
             AddChildNode(lang, node, setting.SettingReader.ReaderCode2D.UPU, szfront);
 
             // The composite group holds CC-C, CC-A/B, TLC-39 and GS1-128 emulation flags. The UPC
-            // mode line has no " : " separator: 0 never linked, 1 always linked, 2
+            // mode caption carries its own separator: 0 never linked, 1 always linked, 2
             // autodiscriminate.
             szfront = lang.Lang_Symbo_More_2DCompostieTitle;
             node = new TreeNode(szfront);
