@@ -291,15 +291,16 @@ namespace App.Conversion
 					TalvaVel.Data.ConverterLib.RecordField field = format.GetRecordFieldAt(fieldIndex);
 					// The slice runs from the field position to the end of the line. Only the
 					// first field.Length bytes are kept, so a short line pads with spaces. A
-					// Position beyond line.Length + 1 throws ArgumentOutOfRangeException, not
-					// FormatException.
-					int byteCount = Encoding.Default.GetByteCount(line.Substring(field.Position - 0x1));
+					// Position beyond the end of the line gives an empty slice, so the field is
+					// all spaces.
+					string slice = (field.Position - 0x1 < line.Length) ? line.Substring(field.Position - 0x1) : string.Empty;
+					int byteCount = Encoding.Default.GetByteCount(slice);
 					byte[] fieldBytes = new byte[field.Length];
 					for (int k = 0x0; k < fieldBytes.Length; k++)
 					{
 						fieldBytes[k] = 0x20;
 					}
-					System.Buffer.BlockCopy(Encoding.Default.GetBytes(line.Substring(field.Position - 0x1)), 0x0, fieldBytes, 0x0, Math.Min(byteCount, field.Length));
+					System.Buffer.BlockCopy(Encoding.Default.GetBytes(slice), 0x0, fieldBytes, 0x0, Math.Min(byteCount, field.Length));
 					if ((field.IsKey))
 					{
 						LookupHeader entry;
