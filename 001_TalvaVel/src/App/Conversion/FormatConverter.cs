@@ -475,7 +475,7 @@ namespace App.Conversion
         /// Builds a B-tree style index over one key list and writes it as 512-byte node blocks.
         /// Keys stored in nodes are positions into keyEntries[keyIndex], not key bytes, so that
         /// list must stay unchanged until this returns. Node 0 is written first and then receives a
-        /// copy of node 1's keys and children.
+        /// copy of the root's keys and children.
         /// </summary>
         private void WriteIndexTree(System.IO.BinaryWriter writer, List<LookupEntry>[] keyEntries, int keyIndex, int entryCount, bool byRecordNumber)
         {
@@ -498,6 +498,7 @@ namespace App.Conversion
                 {
                     indexNodes.Add(new IndexNode());
                     indexNodes.Add(new IndexNode());
+                    indexNodes[1].NodeId = 1;
 
                     nodeIndex = 1;
                 }
@@ -779,11 +780,20 @@ namespace App.Conversion
             }
 
             // Node 0 shares the root's lists, so it is written with the same keys and children as
-            // node 1.
+            // the root.
             if (entryCount != 0)
             {
-                indexNodes[0].Keys = indexNodes[1].Keys;
-                indexNodes[0].Children = indexNodes[1].Children;
+                int rootSlot = 1;
+                for (int n = 1; n < indexNodes.Count; n++)
+                {
+                    if (indexNodes[n].ParentNode == 0)
+                    {
+                        rootSlot = n;
+                        break;
+                    }
+                }
+                indexNodes[0].Keys = indexNodes[rootSlot].Keys;
+                indexNodes[0].Children = indexNodes[rootSlot].Children;
             }
 
 
