@@ -148,6 +148,7 @@ namespace WirelessSmartScan
         }
         private void SetupNotifyIconControl()
         {
+            Icon oldIcon = notifyIcon.Icon;
             if (tssbtnServerStart.Enabled)
             {
                 notifyIcon.Icon = new Icon(Properties.Resources.SOLROTIX_Console, 16, 16);
@@ -165,6 +166,10 @@ namespace WirelessSmartScan
                         break;
                 }
                 tsmiServerStatus.Text = lang.Lang_Main_tsbtnServerStop;
+            }
+            if (oldIcon != null && oldIcon != notifyIcon.Icon)
+            {
+                oldIcon.Dispose();
             }
         }
         private void EnFeedbackTransBtn(bool bEnable)
@@ -259,7 +264,7 @@ namespace WirelessSmartScan
             for (int i = 0; i < dgvConsole.RowCount; i++)
             {
                 TimeSpan diff = DateTime.Now.Subtract(deviceList[i].LoginTime);
-                dgvConsole.Rows[i].Cells[3].Value = String.Format("{0:00}:{1:00}:{2:00}", diff.Hours, diff.Minutes, diff.Seconds);
+                dgvConsole.Rows[i].Cells[3].Value = String.Format("{0:00}:{1:00}:{2:00}", (int)diff.TotalHours, diff.Minutes, diff.Seconds);
             }
         }
         private void dgvConsole_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -636,10 +641,10 @@ namespace WirelessSmartScan
             setting.Scenario_Success.bGLED = chkGLED_OK.Checked;
             setting.Scenario_Success.bRLED = chkRLED_OK.Checked;
             setting.Scenario_Success.bMSG = chkMSG_OK.Checked;
-            setting.Scenario_Success.nBEEP = int.Parse(txtBEEP_OK.Text);
-            setting.Scenario_Success.nVIBR = int.Parse(txtVIBR_OK.Text);
-            setting.Scenario_Success.nGLED = int.Parse(txtGLED_OK.Text);
-            setting.Scenario_Success.nRLED = int.Parse(txtRLED_OK.Text);
+            setting.Scenario_Success.nBEEP = ParseOrKeep(txtBEEP_OK.Text, setting.Scenario_Success.nBEEP);
+            setting.Scenario_Success.nVIBR = ParseOrKeep(txtVIBR_OK.Text, setting.Scenario_Success.nVIBR);
+            setting.Scenario_Success.nGLED = ParseOrKeep(txtGLED_OK.Text, setting.Scenario_Success.nGLED);
+            setting.Scenario_Success.nRLED = ParseOrKeep(txtRLED_OK.Text, setting.Scenario_Success.nRLED);
             setting.Scenario_Success.strMSG = txtMSG_OK.Text;
             setting.DuplicateRecord = chkDuplicate.Checked;
             setting.Scenario_Duplicate.bBEEP = chkBEEP_Dupl.Checked;
@@ -647,11 +652,16 @@ namespace WirelessSmartScan
             setting.Scenario_Duplicate.bGLED = chkGLED_Dupl.Checked;
             setting.Scenario_Duplicate.bRLED = chkRLED_Dupl.Checked;
             setting.Scenario_Duplicate.bMSG = chkMSG_Dupl.Checked;
-            setting.Scenario_Duplicate.nBEEP = int.Parse(txtBEEP_Dupl.Text);
-            setting.Scenario_Duplicate.nVIBR = int.Parse(txtVIBR_Dupl.Text);
-            setting.Scenario_Duplicate.nGLED = int.Parse(txtGLED_Dupl.Text);
-            setting.Scenario_Duplicate.nRLED = int.Parse(txtRLED_Dupl.Text);
+            setting.Scenario_Duplicate.nBEEP = ParseOrKeep(txtBEEP_Dupl.Text, setting.Scenario_Duplicate.nBEEP);
+            setting.Scenario_Duplicate.nVIBR = ParseOrKeep(txtVIBR_Dupl.Text, setting.Scenario_Duplicate.nVIBR);
+            setting.Scenario_Duplicate.nGLED = ParseOrKeep(txtGLED_Dupl.Text, setting.Scenario_Duplicate.nGLED);
+            setting.Scenario_Duplicate.nRLED = ParseOrKeep(txtRLED_Dupl.Text, setting.Scenario_Duplicate.nRLED);
             setting.Scenario_Duplicate.strMSG = txtMSG_Dupl.Text;
+        }
+        private static int ParseOrKeep(string text, int current)
+        {
+            int value;
+            return int.TryParse(text, out value) ? value : current;
         }
         private void dgvConsole_RowStateChanged(object sender, DataGridViewRowStateChangedEventArgs e)
         {
