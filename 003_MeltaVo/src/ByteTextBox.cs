@@ -72,7 +72,7 @@ namespace MeltaVo
         {
           newByteBuf[i] = 0x00;
         }
-        Input_Field.Text = System.Text.Encoding.Default.GetString( newByteBuf );
+        Input_Field.Text = System.Text.Encoding.Default.GetString( newByteBuf ).TrimEnd( '\0' );
         newlen = m_nMaxLen;
 
       }
