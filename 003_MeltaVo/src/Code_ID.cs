@@ -117,6 +117,10 @@ namespace MeltaVo
         }
         private void SetControlLang()
         {
+            if (m_CodeID_Language == null)
+            {
+                return;
+            }
             this.Text = m_CodeID_Language.Lang_Barcode_CodeID_Title;
             Check_EnaCodeID.Text = m_CodeID_Language.Lang_Barcode_CodeID_Enable;
             Btn_Set1.Text = m_CodeID_Language.Lang_Barcode_CodeID_Set1;
@@ -208,6 +212,7 @@ namespace MeltaVo
                 new_buf = null;
             }
             buf       = null;
+            grid.Dispose();
             grid      = null;
         }
         /// <summary>
