@@ -275,6 +275,7 @@ namespace MeltaVo
             }
 
             aBuf         = null;
+            frmGridTable.Dispose();
             frmGridTable = null;
         }
 
