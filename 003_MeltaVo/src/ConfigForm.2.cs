@@ -157,7 +157,7 @@ namespace MeltaVo
         }
 
         /// <summary>
-        /// With bAdd, the IndexOf check adds the page and the list entry only once, so repeated
+        /// With bAdd, the page and the list entry are each added only once, so repeated
         /// calls do not duplicate the panel. Without bAdd, only the page is taken off Config_Tab
         /// and m_Config_PanelList is left as it is.
         /// </summary>
@@ -169,7 +169,8 @@ namespace MeltaVo
                 if (this.Config_Tab.Controls.IndexOf(this.Tab_RFID) == -1)
                 {
                     this.Config_Tab.Controls.Add(this.Tab_RFID);
-                    m_Config_PanelList.Add(My_Panel_RFID);
+                    if (!m_Config_PanelList.Contains(My_Panel_RFID))
+                        m_Config_PanelList.Add(My_Panel_RFID);
 
                     // Captions are set here because SetControlString may already have run before
                     // this panel was in the list.
