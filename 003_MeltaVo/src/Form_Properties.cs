@@ -147,13 +147,14 @@ namespace MeltaVo
         private void ByteForm_Input_Partial_KeyUp(object sender, KeyEventArgs e)
         {
             string value = ((TextBox)sender).Text;
-            if (value != "")
+            short number;
+            if (value != "" && short.TryParse(value, out number))
             {
-                if (short.Parse(value) < 0)
+                if (number < 0)
                 {
                     ((TextBox)sender).Text = "0";
                 }
-                else if (short.Parse(value) > 50)
+                else if (number > 50)
                 {
                     ((TextBox)sender).Text = "50";
                 }
@@ -171,8 +172,15 @@ namespace MeltaVo
             settings.SettingForm.InitialPrompt[index] = Utility.GetByteArrFromString(ByteFormProps_Input_Initial.Text, 10, '\0');
             settings.SettingForm.PrefixPrompt[index] = Utility.GetByteArrFromString(ByteFormProps_Input_Prefix.Text, 10, '\0');
             settings.SettingForm.SuffixPrompt[index] = Utility.GetByteArrFromString(ByteFormProps_Input_Suffix.Text, 10, '\0');
-            settings.SettingForm.BarodeStart[index] = Convert.ToByte(ByteFormProps_Input_Start_Pos.Text);
-            settings.SettingForm.BarcodeLength[index] = Convert.ToByte(ByteFormProps_Input_Max_Len.Text);
+            byte number;
+            if (byte.TryParse(ByteFormProps_Input_Start_Pos.Text, out number))
+            {
+                settings.SettingForm.BarodeStart[index] = number;
+            }
+            if (byte.TryParse(ByteFormProps_Input_Max_Len.Text, out number))
+            {
+                settings.SettingForm.BarcodeLength[index] = number;
+            }
             settings.SettingForm.LeadingPrompt[index] = Utility.GetByteArrFromString(ByteFormProps_Input_Leading.Text, 6, '\0');
         }
 
