@@ -140,11 +140,15 @@ namespace MeltaVo
             {
                 m_settings = new Settings(wizard.WizardHostSettings);
                 CreateTerminal(wizard.WizardHostTerminal.ProductID, m_Main_Language);
+                wizard.Dispose();
 
                 return true;
             }
             else
+            {
+                wizard.Dispose();
                 return false;
+            }
         }
 
         /// <summary>
@@ -431,7 +435,7 @@ namespace MeltaVo
 
         private void New_Items_Click(object sender, EventArgs e)
         {
-            // Yes saves and then continues, even if the save fails or is cancelled. No continues
+            // Yes saves and continues only if the save succeeds. No continues
             // and discards changes. Cancel aborts the new file.
             if (m_ConfigDlg.GetModified())
             {
@@ -439,7 +443,10 @@ namespace MeltaVo
 
                 if (result == DialogResult.Yes)
                 {
-                    Save();
+                    if (!Save())
+                    {
+                        return;
+                    }
                 }
                 else if (result == DialogResult.Cancel)
                 {
@@ -586,12 +593,14 @@ namespace MeltaVo
         {
             Download download = new Download(m_Main_Language, m_settings, m_Terminal);
             download.ShowDialog(this);
+            download.Dispose();
         }
 
         private void About_MeltaVo_Click(object sender, EventArgs e)
         {
             About aboutDlg = new About(m_Main_Language);
             aboutDlg.ShowDialog(this);
+            aboutDlg.Dispose();
         }
 
         private void Exit_Click(object sender, EventArgs e)
@@ -621,6 +630,7 @@ namespace MeltaVo
                 SetLanguage(m_Main_Language);
                 TreeView_Main.UpdateTree(m_settings, m_Main_Language, m_Terminal);
             }
+            pref.Dispose();
         }
     }
 }
