@@ -65,12 +65,14 @@ namespace MeltaVo
         }
 
         /// <summary>
-        /// Combo rows are added in ReaderTypeList order, so row i stands for entry i; Save needs a
-        /// selected row, since an index of -1 is not a valid list position.
+        /// Combo rows are added in ReaderTypeList order, so row i stands for entry i; with no
+        /// selected row Save keeps the stored type, since an index of -1 is not a valid list position.
         /// </summary>
         public void Save()
         {
             //Reader
+            if (Combo_Reader.SelectedIndex < 0)
+                return;
             PageSettings.SettingReader.Reader_Type = PageTerminal.ReaderTypeList[Combo_Reader.SelectedIndex];
         }
 
@@ -118,9 +120,17 @@ namespace MeltaVo
                 {
                     strDescription = PageLang.Lang_ReaderType[3];
                 }
-                else if ((nReaderType & 2) != 0 || (nReaderType & 1) != 0)
+                else if ((nReaderType & 2) != 0 && (nReaderType & 1) != 0)
                 {
                     strDescription = PageLang.Lang_ReaderType[2] + " / " + PageLang.Lang_ReaderType[1];
+                }
+                else if ((nReaderType & 2) != 0)
+                {
+                    strDescription = PageLang.Lang_ReaderType[2];
+                }
+                else if ((nReaderType & 1) != 0)
+                {
+                    strDescription = PageLang.Lang_ReaderType[1];
                 }
 
                 Combo_Reader.Items.Add(strDescription);
