@@ -61,23 +61,23 @@ namespace MeltaVo
             switch (nStartStopChar)
             {
                 case 0:
-                    Radio_None.Select();
+                    Radio_None.Checked = true;
                     break;
 
                 case 1:
-                    Radio_abcdLow.Select();
+                    Radio_abcdLow.Checked = true;
                     break;
 
                 case 2:
-                    Radio_tneLow.Select();
+                    Radio_tneLow.Checked = true;
                     break;
 
                 case 3:
-                    Radio_abcdUp.Select();
+                    Radio_abcdUp.Checked = true;
                     break;
 
                 case 4:
-                    Radio_tneUp.Select();
+                    Radio_tneUp.Checked = true;
                     break;
             }
         }
