@@ -78,16 +78,16 @@ namespace MeltaVo
             // Any StartStop other than 0 or 1 falls through to Matrix; for example, 2 and 7 both
             // select Radio_Matrix25. Likewise, any nonzero LenQuality selects Max/Min.
             if (m_Code2Of5.StartStop == 0)
-                Radio_Industrial25.Select();
+                Radio_Industrial25.Checked = true;
             else if (m_Code2Of5.StartStop == 1)
-                Radio_Interleaved25.Select();
+                Radio_Interleaved25.Checked = true;
             else
-                Radio_Matrix25.Select();
+                Radio_Matrix25.Checked = true;
 
             if (m_Code2Of5.LenQuality == 0)
-                Radio_FixedLen.Select();
+                Radio_FixedLen.Checked = true;
             else
-                Radio_MaxMinLen.Select();
+                Radio_MaxMinLen.Checked = true;
 
             Check_TxCheckDigit.Checked = m_Code2Of5.TxCheckDigit;
             Check_VyCheckDigit.Checked = m_Code2Of5.VyCheckDigit;
