@@ -69,7 +69,6 @@ namespace MeltaVo
             Check_DataBarExp.Text = lang.Lang_Symbo_More_GS1FormatDataBarExp;
             Check_CompositeCCAB.Text = lang.Lang_Symbo_More_GS1FormatCompositeCCAB;
             Check_CompositeCCC.Text = lang.Lang_Symbo_More_GS1FormatCompositeCCC;
-            Check_CompositeCCC.Text = lang.Lang_Symbo_More_GS1FormatCompositeCCC;
 
             Label_AIMark.Text = lang.Lang_Symbo_More_GS1FormatAIMark;
             Label_FieldSep.Text = lang.Lang_Symbo_More_GS1FormatFsSep;
