@@ -498,7 +498,6 @@ namespace App.Conversion
                 {
                     indexNodes.Add(new IndexNode());
                     indexNodes.Add(new IndexNode());
-                    indexNodes[1].NodeId = 1;
 
                     nodeIndex = 1;
                 }
