@@ -243,15 +243,16 @@ namespace App.Conversion
                 {
                     TalvaVel.Data.ConverterLib.RecordField field = format.GetRecordFieldAt(i);
                     // Position is 1-based. The substring runs to the end of the line and is then
-                    // cut to field.Length bytes. A line shorter than Position - 1 characters makes
-                    // Substring throw ArgumentOutOfRangeException.
-                    int byteCount = System.Text.Encoding.Default.GetByteCount(line.Substring(field.Position - 1));
+                    // cut to field.Length bytes. A Position beyond the end of the line gives an
+                    // empty slice, so the field is all spaces.
+                    string slice = (field.Position - 1 < line.Length) ? line.Substring(field.Position - 1) : string.Empty;
+                    int byteCount = System.Text.Encoding.Default.GetByteCount(slice);
                     byte[] buffer = new byte[field.Length];
                     for (int q = 0; q < buffer.Length; q++)
                     {
                         buffer[q] = 0x20;
                     }
-                    System.Buffer.BlockCopy(System.Text.Encoding.Default.GetBytes(line.Substring(field.Position - 1)), 0, buffer, 0, Math.Min(byteCount, buffer.Length));
+                    System.Buffer.BlockCopy(System.Text.Encoding.Default.GetBytes(slice), 0, buffer, 0, Math.Min(byteCount, buffer.Length));
                     if (field.IsKey == true)
                     {
                         LookupEntry entry = new LookupEntry();
