@@ -92,6 +92,10 @@ namespace MeltaVo
         {
             // Control captions come from the Language object, so the designer's English text only
             // shows at design time.
+            if (this.m_CodeID_Language == null)
+            {
+                return;
+            }
             this.Text                  = this.m_CodeID_Language.Lang_Barcode_CodeID_Title  ;
             this.Check_EnaCodeID.Text  = this.m_CodeID_Language.Lang_Barcode_CodeID_Enable ;
             this.Btn_Set1.Text         = this.m_CodeID_Language.Lang_Barcode_CodeID_Set1   ;

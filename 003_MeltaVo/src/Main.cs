@@ -519,7 +519,10 @@ namespace MeltaVo
 
                 if (result == DialogResult.Yes)
                 {
-                    Save();
+                    if (!Save())
+                    {
+                        return;
+                    }
                 }
                 else if (result == DialogResult.Cancel)
                 {

@@ -107,8 +107,10 @@ namespace MeltaVo
                 int type = IBaseTerminal.ReaderTypeList[i];
                 if ((type & 4) != 0)
                     Combo_Reader.Items.Add(IBaseLanguage.Lang_ReaderType[3]);
-                else if ((type & 3) != 0)
+                else if ((type & 3) == 3)
                     Combo_Reader.Items.Add(IBaseLanguage.Lang_ReaderType[2] + " / " + IBaseLanguage.Lang_ReaderType[1]);
+                else if ((type & 3) != 0)
+                    Combo_Reader.Items.Add(IBaseLanguage.Lang_ReaderType[type & 3]);
                 else
                     Combo_Reader.Items.Add("");
                 if (type == Reader.Reader_Type)

@@ -635,6 +635,7 @@ namespace MeltaVo
                 {
                     Form_Properties FormProperties = new Form_Properties(e.RowIndex, IBaseLanguage, IBaseSettings, IBaseTerminal);
                     if (FormProperties.ShowDialog(this) == DialogResult.OK) SetModified();
+                    FormProperties.Dispose();
                 }
             }
             else if (e.ColumnIndex == (int)FormItemColumns.Col_DataType || e.ColumnIndex == (int)FormItemColumns.Col_InputType)

@@ -90,22 +90,22 @@ namespace MeltaVo
             // Codes other than 0 and 1 fall through to Modulo 11 & 10. For example, a stored 5
             // selects that third button.
             if (m_Msi.VyCheckDigit == 0)
-                Radio_Single10.Select();
+                Radio_Single10.Checked = true;
             else if (m_Msi.VyCheckDigit == 1)
-                Radio_Double10.Select();
+                Radio_Double10.Checked = true;
             else
-                Radio_11and10.Select();
+                Radio_11and10.Checked = true;
             if (m_Msi.TxCheckDigit == 0)
-                Radio_LastNotTx.Select();
+                Radio_LastNotTx.Checked = true;
             else if (m_Msi.TxCheckDigit == 1)
-                Radio_Transmitted.Select();
+                Radio_Transmitted.Checked = true;
             else
-                Radio_Last2NotTx.Select();
+                Radio_Last2NotTx.Checked = true;
             // Only 0 means fixed length. Any other code shows Max/Min.
             if (m_Msi.LenQualify == 0)
-                Radio_Fixed.Select();
+                Radio_Fixed.Checked = true;
             else
-                Radio_MaxMin.Select();
+                Radio_MaxMin.Checked = true;
 
             // Setting Text raises the TextChanged handlers, which re-read these boxes through
             // Utility.CheckInputInt.
