@@ -620,6 +620,7 @@ namespace WirelessSmartScan
             str = str.Substring(0, str.IndexOf("%"));
             BatteryInfo batteryfrom = new BatteryInfo(lang, int.Parse(str));
             batteryfrom.ShowDialog();
+            batteryfrom.Dispose();
         }
         // Display Text
         private void DisplayText(Socket soc, string str)
@@ -1050,6 +1051,7 @@ namespace WirelessSmartScan
             str = str.Substring(0, str.IndexOf("%"));
             BatteryInfo batteryfrom = new BatteryInfo(lang, int.Parse(str));
             batteryfrom.ShowDialog();
+            batteryfrom.Dispose();
         }
         //Add a device connected through BT module
         private void AddDevice(byte[] buffer, int len)

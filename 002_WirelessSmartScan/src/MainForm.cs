@@ -495,6 +495,7 @@ namespace WirelessSmartScan
         {
             aboutForm = new AboutForm(lang);
             aboutForm.ShowDialog();
+            aboutForm.Dispose();
         }
         private void MainForm_SizeChanged(object sender, EventArgs e)
         {
