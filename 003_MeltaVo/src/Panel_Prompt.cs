@@ -222,10 +222,8 @@ namespace MeltaVo
                 for (int i = 0; i < nMaxLen; ++i)
                 {
                     string val = Utility.GetStringFromByteArr(userDefine[i]);
-                    // Stored prompts may be NUL-padded, so the text is cut at the first '\0' if any.
+                    // Stored prompts are NUL-padded, so the text is cut at the first '\0'.
                     int nLen = val.IndexOf('\0');
-                    if (nLen < 0)
-                        nLen = val.Length;
                     this.Grid_Prompt.Rows.Add(new string[] { val.Substring(0, nLen) });
                 }
             }
