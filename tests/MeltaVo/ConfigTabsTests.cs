@@ -209,15 +209,22 @@ public class ConfigTabsTests : IDisposable
             WhenIdle(() =>
             {
                 var fp = Application.OpenForms.OfType<Form_Properties>().Single();
-                var partial = F<CheckBox>(fp, "FormProps_Check_Partial");
-                var start = F<TextBox>(fp, "ByteFormProps_Input_Start_Pos");
-                Assert.False(start.Enabled);
-                partial.Checked = true;
-                Assert.True(start.Enabled);
-                start.Text = "75";
-                Call(fp, "ByteForm_Input_Partial_KeyUp", start, new KeyEventArgs(Keys.D5));
-                Assert.Equal("50", start.Text);
-                F<Button>(fp, "Btn_OK").PerformClick();
+                try
+                {
+                    var partial = F<CheckBox>(fp, "FormProps_Check_Partial");
+                    var start = F<TextBox>(fp, "ByteFormProps_Input_Start_Pos");
+                    Assert.False(start.Enabled);
+                    partial.Checked = true;
+                    Assert.True(start.Enabled);
+                    start.Text = "7x";   // pasted; typing lets digits alone through
+                    Call(fp, "ByteForm_Input_Partial_KeyUp", start, new KeyEventArgs(Keys.V | Keys.Control));
+                    Assert.Equal("7x", start.Text);
+                    start.Text = "75";
+                    Call(fp, "ByteForm_Input_Partial_KeyUp", start, new KeyEventArgs(Keys.D5));
+                    Assert.Equal("50", start.Text);
+                    F<TextBox>(fp, "ByteFormProps_Input_Max_Len").Text = "";   // a cleared box keeps the stored length
+                }
+                finally { F<Button>(fp, "Btn_OK").PerformClick(); }
             });
             Call(F<object>(dlg, "My_Panel_Form"), "DataGridView_Form_CellClick", g, new DataGridViewCellEventArgs((int)FormItemColumns.Col_Properties, 0));
             Check();

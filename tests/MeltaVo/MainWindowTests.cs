@@ -156,9 +156,11 @@ public class MainWindowTests : IDisposable
         Assert.Equal(before, Doc(fresh).GetBytes());
     }
 
-    // After an edit, New asks to save: Cancel keeps everything, No discards and starts anew.
+    // After an edit, New asks to save: Cancel, or Yes with the save dialog cancelled, keeps
+    // everything; No discards and starts anew.
     [Theory]
     [InlineData("Cancel", PRODUCT_E.PRODUCT_86, true)]
+    [InlineData("Yes", PRODUCT_E.PRODUCT_86, true)]
     [InlineData("No", PRODUCT_E.PRODUCT_82, false)]
     public void ModifiedFlagDrivesTheSavePromptOfNew(string answer, PRODUCT_E product, bool modified)
     {

@@ -108,6 +108,7 @@ public class WirelessSmartScanTests : IDisposable
         s.COMPort = 7; s.TCPPort = 9301; s.MaxClients = 2; s.Codepage = 3; s.Path = dir; s.FileName = "x.txt";
         s.SaveMode = false; s.AddCR = false; s.AddDeviceName = true; s.UseSN = false; s.Delimiter = ';';
         s.KeyboardType = 4; s.LockType = 2; s.CharDelay = 9; s.AddLF_Wedge = false;
+        F<TextBox>(f, "txtBEEP_OK").Text = "";   // cleared to type a new count
         F<TextBox>(f, "txtBEEP_OK").Text = "3";
         F<CheckBox>(f, "chkGLED_OK").Checked = true;
         F<CheckBox>(f, "chkMSG_Dupl").Checked = true;
