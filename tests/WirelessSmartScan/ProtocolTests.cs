@@ -16,7 +16,7 @@ using System.Windows.Forms;
 using WirelessSmartScan;
 using Xunit;
 
-// Issue 8: the program started from a Settings.xml against stubs/scanner.py (TCP on 127.0.0.1) and
+// The program started from a Settings.xml against stubs/scanner.py (TCP on 127.0.0.1) and
 // stubs/btbase.py (a pty linked as /dev/ttyS80..89, root needed; the test host needs
 // LD_PRELOAD=<repo>/stubs/ptyshim.so). Run with MONO_IOMAP=all, as the README says.
 public class ProtocolTests : IDisposable
