@@ -602,9 +602,9 @@ namespace App.Conversion
                     }
                 }
 
-                // A node splits once it holds DigitCodes.DigitZeroCode + 1 keys. The loop repeats
+                // A node splits once it holds IndexNodeLimits.MaxKeys + 1 keys. The loop repeats
                 // because pushing the middle key into the parent can make the parent full in turn.
-                while (node.KeyCount == DigitCodes.DigitZeroCode + 1)
+                while (node.KeyCount == IndexNodeLimits.MaxKeys + 1)
                 {
                     IndexNode upper = new IndexNode();
                     IndexNode sibling = new IndexNode();
@@ -625,19 +625,19 @@ namespace App.Conversion
 
                     }
 
-                    // The key at index DigitZeroCode / 2 moves up into the parent. Keys after it
+                    // The key at index MaxKeys / 2 moves up into the parent. Keys after it
                     // go to the new sibling, and the original node keeps the keys before it.
-                    uint middleKey = (uint)node.Keys[DigitCodes.DigitZeroCode / 2];
+                    uint middleKey = (uint)node.Keys[IndexNodeLimits.MaxKeys / 2];
                     sibling.Keys = (System.Collections.ArrayList)node.Keys.Clone();
                     System.Collections.ArrayList tail = (System.Collections.ArrayList)node.Keys.Clone();
-                    sibling.Keys.RemoveRange(0, DigitCodes.DigitZeroCode / 2);
+                    sibling.Keys.RemoveRange(0, IndexNodeLimits.MaxKeys / 2);
                     // tail drops one more element than sibling.Keys, leaving the keys after the
                     // middle key. They are put in front of sibling.Keys, so the sibling's first
-                    // DigitZeroCode / 2 slots hold them.
-                    tail.RemoveRange(0, DigitCodes.DigitZeroCode / 2 + 1);
+                    // MaxKeys / 2 slots hold them.
+                    tail.RemoveRange(0, IndexNodeLimits.MaxKeys / 2 + 1);
                     sibling.Keys.InsertRange(0, tail);
                     tail.Clear();
-                    sibling.KeyCount = (ushort)(DigitCodes.DigitZeroCode / 2);
+                    sibling.KeyCount = (ushort)(IndexNodeLimits.MaxKeys / 2);
 
                     if (node.ChildCount > 0)
                     {
@@ -645,16 +645,16 @@ namespace App.Conversion
                         upper.ChildCount = 0;
 
                         sibling.Children = (System.Collections.ArrayList)node.Children.Clone();
-                        // Children are divided at (DigitOneCode + 1) / 2. Each half keeps that
+                        // Children are divided at (MaxChildren + 1) / 2. Each half keeps that
                         // many links, and the moved children are re-parented to the sibling with
                         // slots renumbered from 0.
-                        sibling.Children.RemoveRange(0, (DigitCodes.DigitOneCode + 1) / 2);
+                        sibling.Children.RemoveRange(0, (IndexNodeLimits.MaxChildren + 1) / 2);
                         tail = (System.Collections.ArrayList)node.Children.Clone();
-                        tail.RemoveRange(0, (DigitCodes.DigitOneCode + 1) / 2);
+                        tail.RemoveRange(0, (IndexNodeLimits.MaxChildren + 1) / 2);
                         sibling.Children.InsertRange(0, tail);
                         tail.Clear();
-                        sibling.ChildCount = (ushort)((DigitCodes.DigitOneCode + 1) / 2);
-                        node.ChildCount = (ushort)((DigitCodes.DigitOneCode + 1) / 2);
+                        sibling.ChildCount = (ushort)((IndexNodeLimits.MaxChildren + 1) / 2);
+                        node.ChildCount = (ushort)((IndexNodeLimits.MaxChildren + 1) / 2);
 
                         for (int i = 0; i < sibling.ChildCount; i++)
                         {
@@ -666,7 +666,7 @@ namespace App.Conversion
 
                     sibling.ParentNode = upper.NodeId;
                     sibling.ParentSlot = 1;
-                    sibling.KeyCount = (ushort)(DigitCodes.DigitZeroCode / 2);
+                    sibling.KeyCount = (ushort)(IndexNodeLimits.MaxKeys / 2);
 
                     upper.ParentNode = node.ParentNode;
                     upper.ParentSlot = node.ParentSlot;
@@ -695,7 +695,7 @@ namespace App.Conversion
                         indexNodes.Add(sibling);
                         indexNodes[indexNodes.Count - 1].ChildCount = sibling.ChildCount;
                     }
-                    node.KeyCount = (ushort)(DigitCodes.DigitZeroCode / 2);
+                    node.KeyCount = (ushort)(IndexNodeLimits.MaxKeys / 2);
                     // A node that was the root becomes child 0 of the new root. Its list position
                     // stays the same, so its NodeId still matches its index.
                     if (node.ParentNode == 0)

@@ -18,9 +18,9 @@ namespace App.Conversion
 
         public IndexNode()
         {
-            for (int i = 0; i <= DigitCodes.DigitZeroCode; i++)
+            for (int i = 0; i <= IndexNodeLimits.MaxKeys; i++)
                 Keys.Add((uint)0);
-            for (int i = 0; i <= DigitCodes.DigitOneCode; i++)
+            for (int i = 0; i <= IndexNodeLimits.MaxChildren; i++)
                 Children.Add(new ChildLink());
         }
     }
@@ -35,11 +35,11 @@ namespace App.Conversion
     }
 
     /// <summary>
-    /// A node splits at DigitZeroCode + 1 keys and keeps (DigitOneCode + 1) / 2 links per half.
+    /// A node splits at MaxKeys + 1 keys and keeps (MaxChildren + 1) / 2 links per half.
     /// </summary>
-    static class DigitCodes
+    static class IndexNodeLimits
     {
-        public const int DigitZeroCode = 48;
-        public const int DigitOneCode = 49;
+        public const int MaxKeys = 48;
+        public const int MaxChildren = 49;
     }
 }
