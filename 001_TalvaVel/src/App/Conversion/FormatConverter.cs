@@ -760,10 +760,8 @@ namespace App.Conversion
 
                         indexNodes[nodeIndex] = node;
 
-                        IndexNode grandParentNode = new IndexNode();
-                        IndexNode current = new IndexNode();
-                        current = node;
-                        grandParentNode = indexNodes[current.ParentNode];
+                        IndexNode current = node;
+                        IndexNode grandParentNode = indexNodes[current.ParentNode];
                         // After a split below, the link from the root to this node is refreshed so
                         // the root's count includes the key that was just pushed up.
                         if (grandParentNode.ParentNode == 0 && grandParentNode.NodeId != 0 && grandParentNode.ChildCount > 0)
