@@ -615,7 +615,7 @@ namespace MeltaVo
         private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
             // A fixed value is saved on every close, regardless of the loaded settings.
-            Utility.SaveEncoding(4);
+            Utility.SaveEncoding((int)ENCODING_E.ENCODING_ENGLISH_437);
         }
 
         /// <summary>
