@@ -536,16 +536,14 @@ namespace MeltaVo
 
         private void comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Despite the names, row holds the current column index and col holds the current row
-            // index; the check and the call below use them that way.
-            int row = DataGridView_Form.CurrentCell.ColumnIndex;
-            int col = DataGridView_Form.CurrentCell.RowIndex;
+            int col = DataGridView_Form.CurrentCell.ColumnIndex;
+            int row = DataGridView_Form.CurrentCell.RowIndex;
             // Data Types Combobox
-            if (row == (int)FormItemColumns.Col_DataType)
+            if (col == (int)FormItemColumns.Col_DataType)
             {
                 // Only the data-type combo relays the row's layout right away, using the index
                 // picked in the open dropdown before the value is committed.
-                DataGridView_Layout(col, ((ComboBox)sender).SelectedIndex);
+                DataGridView_Layout(row, ((ComboBox)sender).SelectedIndex);
             }
         }
 
