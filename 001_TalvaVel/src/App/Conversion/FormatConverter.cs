@@ -318,7 +318,7 @@ namespace App.Conversion
             }
             else
             {
-                int emax = 0;
+                int totalLength = 0;
                 for (int i = 0; i < format.NumberOfRecordFields; i++)
                 {
                     if (i == 0)
@@ -339,9 +339,9 @@ namespace App.Conversion
                             return false;
                         }
                     }
-                    emax += format.GetRecordFieldAt(i).Length;
+                    totalLength += format.GetRecordFieldAt(i).Length;
                 }
-                if (System.Text.Encoding.Default.GetByteCount(line) != emax)
+                if (System.Text.Encoding.Default.GetByteCount(line) != totalLength)
                 {
                     return false;
                 }
@@ -516,8 +516,8 @@ namespace App.Conversion
                     }
                 }
 
-                bool ceqKeys = true;
-                while (ceqKeys == true)
+                bool descending = true;
+                while (descending == true)
                 {
                     node = indexNodes[nodeIndex];
                     if (node.KeyCount == 0)
@@ -531,7 +531,7 @@ namespace App.Conversion
                             node.Keys[0] = (uint)entry;
                         }
                         node.KeyCount++;
-                        ceqKeys = false;
+                        descending = false;
                     }
                     else
                     {
@@ -596,7 +596,7 @@ namespace App.Conversion
                                     }
                                 }
 
-                                ceqKeys = false;
+                                descending = false;
                             }
                         }
                     }
@@ -885,7 +885,7 @@ namespace App.Conversion
             int progressStep = progressRange / (format.KeyCount + 2);
 
             List<LookupEntry>[] keyEntries = new List<LookupEntry>[format.KeyCount];
-            Int32 count_ac = 0;
+            Int32 recordCount = 0;
 
             string dbfPath = outputDirectory + StringPool.ReadString(1404) + dbfBaseName + StringPool.ReadString(1683);
             using (FileStream fs = new System.IO.FileStream(dbfPath, System.IO.FileMode.Create))
@@ -893,11 +893,10 @@ namespace App.Conversion
                 using (BinaryWriter bw = new System.IO.BinaryWriter(fs))
                 {
                     int txtCount = 0;
-                    int line = 0;
+                    int totalLine = 0;
                     string lineTxt = "";
                     using (System.IO.StreamReader sr = new System.IO.StreamReader(new System.IO.FileStream(format.Path, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite), System.Text.Encoding.Default, false))
                     {
-                        long baseStreamPos = fs.Position;
                         for (int keyIndex = 0; keyIndex < format.KeyCount; keyIndex++)
                         {
                             keyEntries[keyIndex] = new List<LookupEntry>();
@@ -911,12 +910,12 @@ namespace App.Conversion
                         // before any record is written.
                         while ((lineTxt = sr.ReadLine()) != null)
                         {
-                            line++;
+                            totalLine++;
                             lines.Add(lineTxt);
                         }
                         sr.Close();
                     }
-                    for (int l = 0; l < line; l++)
+                    for (int l = 0; l < totalLine; l++)
                     {
                         lineTxt = lines[l];
                         // Cancellation only flags the result. The loop still walks the remaining
@@ -959,10 +958,10 @@ namespace App.Conversion
                                         AddErrorRecord(converter, workArgs, new TalvaVel.Data.ConverterLib.ErrorRecord(format.Path, txtCount, lineTxt, true));
                                         continue;
                                     case TalvaVel.Data.ConverterLib.WrongFormatAction.Reformat:
-                                        byte[] datacol;
+                                        byte[] recordBytes;
                                         try
                                         {
-                                            datacol = BuildRecord(
+                                            recordBytes = BuildRecord(
                                                     format,
                                                     lineTxt,
                                                     recordsize,
@@ -994,18 +993,18 @@ namespace App.Conversion
                                         {
                                             // Convert.ToByte throws OverflowException for records
                                             // over 255 bytes.
-                                            bw.Write(Convert.ToByte(datacol.Length));
+                                            bw.Write(Convert.ToByte(recordBytes.Length));
                                         }
-                                        bw.Write(datacol);
+                                        bw.Write(recordBytes);
                                         if (format is TalvaVel.Data.ConverterLib.BasicProgDataFormat)
                                         {
                                             // The record counter is 1-based and written
                                             // big-endian. For example, the first record is
                                             // followed by 00 00 00 01.
-                                            byte[] buf = BitConverter.GetBytes(count_ac + 1);
+                                            byte[] buf = BitConverter.GetBytes(recordCount + 1);
                                             if (BitConverter.IsLittleEndian) Array.Reverse(buf); bw.Write(buf);
                                         }
-                                        count_ac = count_ac + 1;
+                                        recordCount = recordCount + 1;
                                         continue;
                                     default:
                                         continue;
@@ -1042,18 +1041,18 @@ namespace App.Conversion
                                         throw new TalvaVel.Data.ConverterLib.FormatException(ex.Message, String.Format(StringPool.ReadString(1692), format.Path, txtCount, lineTxt));
                                     }
                                 }
-                                byte[] datacol = System.Text.Encoding.Default.GetBytes(lineTxt);
+                                byte[] recordBytes = System.Text.Encoding.Default.GetBytes(lineTxt);
                                 if (format is TalvaVel.Data.ConverterLib.BasicProgDataFormat)
                                 {
-                                    bw.Write(Convert.ToByte(datacol.Length));
+                                    bw.Write(Convert.ToByte(recordBytes.Length));
                                 }
-                                bw.Write(datacol);
+                                bw.Write(recordBytes);
                                 if (format is TalvaVel.Data.ConverterLib.BasicProgDataFormat)
                                 {
-                                    byte[] buf = BitConverter.GetBytes(count_ac + 1);
+                                    byte[] buf = BitConverter.GetBytes(recordCount + 1);
                                     if (BitConverter.IsLittleEndian) Array.Reverse(buf); bw.Write(buf);
                                 }
-                                count_ac = count_ac + 1;
+                                recordCount = recordCount + 1;
                             }
                         }
                     }
@@ -1079,7 +1078,7 @@ namespace App.Conversion
                     {
                         // The BasicProg record-number tree is ordered by record number, not by key
                         // bytes.
-                        WriteIndexTree(bw, keyEntries, 0, count_ac, true);
+                        WriteIndexTree(bw, keyEntries, 0, recordCount, true);
                         bw.Close();
 
                         converter.convertResult.OutputPaths.Add(recordFilePath);
@@ -1133,7 +1132,7 @@ namespace App.Conversion
                     {
                         using (BinaryWriter bw = new System.IO.BinaryWriter(fs))
                         {
-                            WriteIndexTree(bw, keyEntries, i, count_ac, false);
+                            WriteIndexTree(bw, keyEntries, i, recordCount, false);
                             bw.Close();
                             converter.convertResult.OutputPaths.Add(filePath);
                         }
@@ -1200,20 +1199,18 @@ namespace App.Conversion
             float progressStep = progressRange / (format.KeyCount + 2);
 
             List<LookupEntry>[] keyEntries = new List<LookupEntry>[format.KeyCount];
-            Int32 count_ac = 0;
+            Int32 recordCount = 0;
 
             string dbfPath = outputDirectory + StringPool.ReadString(1404) + dbfBaseName + StringPool.ReadString(1683);
             using (FileStream fs = new System.IO.FileStream(dbfPath, System.IO.FileMode.Create))
             {
                 using (BinaryWriter bw = new System.IO.BinaryWriter(fs))
                 {
-                    int txtCount = 0;
                     int lineCount = 0;
                     string lineTxt = "";
                     int totalLine = 0;
                     using (System.IO.StreamReader sr = new System.IO.StreamReader(new System.IO.FileStream(format.Path, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite), System.Text.Encoding.Default, false))
                     {
-                        long baseStreamPos = fs.Position;
                         for (int keyIndex = 0; keyIndex < format.KeyCount; keyIndex++)
                         {
                             keyEntries[keyIndex] = new List<LookupEntry>();
@@ -1262,10 +1259,10 @@ namespace App.Conversion
                                         AddErrorRecord(converter, new TalvaVel.Data.ConverterLib.ErrorRecord(format.Path, lineCount, lineTxt, true));
                                         break;
                                     case TalvaVel.Data.ConverterLib.WrongFormatAction.Reformat:
-                                        byte[] datacol;
+                                        byte[] recordBytes;
                                         try
                                         {
-                                            datacol = BuildRecord(
+                                            recordBytes = BuildRecord(
                                                     format,
                                                     lineTxt,
                                                     recordsize,
@@ -1292,15 +1289,15 @@ namespace App.Conversion
                                         }
                                         if (format is TalvaVel.Data.ConverterLib.BasicProgDataFormat)
                                         {
-                                            bw.Write(Convert.ToByte(datacol.Length));
+                                            bw.Write(Convert.ToByte(recordBytes.Length));
                                         }
-                                        bw.Write(datacol);
+                                        bw.Write(recordBytes);
                                         if (format is TalvaVel.Data.ConverterLib.BasicProgDataFormat)
                                         {
-                                            byte[] buf = BitConverter.GetBytes(count_ac + 1);
+                                            byte[] buf = BitConverter.GetBytes(recordCount + 1);
                                             if (BitConverter.IsLittleEndian) Array.Reverse(buf); bw.Write(buf);
                                         }
-                                        count_ac = count_ac + 1;
+                                        recordCount = recordCount + 1;
                                         break;
                                     default:
                                         break;
@@ -1336,25 +1333,25 @@ namespace App.Conversion
                                     }
                                 }
 
-                                byte[] datacol = System.Text.Encoding.Default.GetBytes(lineTxt);
+                                byte[] recordBytes = System.Text.Encoding.Default.GetBytes(lineTxt);
                                 if (format is TalvaVel.Data.ConverterLib.BasicProgDataFormat)
                                 {
-                                    bw.Write(Convert.ToByte(datacol.Length));
+                                    bw.Write(Convert.ToByte(recordBytes.Length));
                                 }
-                                bw.Write(datacol);
+                                bw.Write(recordBytes);
                                 if (format is TalvaVel.Data.ConverterLib.BasicProgDataFormat)
                                 {
-                                    byte[] buf = BitConverter.GetBytes(count_ac + 1);
+                                    byte[] buf = BitConverter.GetBytes(recordCount + 1);
                                     if (BitConverter.IsLittleEndian) Array.Reverse(buf); bw.Write(buf);
                                 }
-                                count_ac = count_ac + 1;
+                                recordCount = recordCount + 1;
                             }
                             if (callback != null)
                             {
                                 // Within the data phase, progress moves by up to one step in
                                 // proportion to written records over total lines. Skipped and
                                 // blank lines leave it short of the full step.
-                                callback(progress + (progressStep * count_ac / totalLine), count_ac, StringPool.ReadString(1895));
+                                callback(progress + (progressStep * recordCount / totalLine), recordCount, StringPool.ReadString(1895));
                             }
                         }
                     }
@@ -1377,7 +1374,7 @@ namespace App.Conversion
                 {
                     using (BinaryWriter bw = new System.IO.BinaryWriter(fs))
                     {
-                        WriteIndexTree(bw, keyEntries, 0, count_ac, true);
+                        WriteIndexTree(bw, keyEntries, 0, recordCount, true);
                         bw.Close();
                         converter.convertResult.OutputPaths.Add(recordFilePath);
                     }
@@ -1387,7 +1384,7 @@ namespace App.Conversion
             if (callback != null)
             {
                 progress = progress + progressStep;
-                callback(progress, count_ac, StringPool.ReadString(1926));
+                callback(progress, recordCount, StringPool.ReadString(1926));
             }
 
             List<Int32> keyFieldNumbers = new List<Int32>();
@@ -1421,7 +1418,7 @@ namespace App.Conversion
                 {
                     using (BinaryWriter bw = new System.IO.BinaryWriter(fs))
                     {
-                        WriteIndexTree(bw, keyEntries, i, count_ac, false);
+                        WriteIndexTree(bw, keyEntries, i, recordCount, false);
                         bw.Close();
                         converter.convertResult.OutputPaths.Add(filePath);
                     }
@@ -1429,13 +1426,13 @@ namespace App.Conversion
                 if (callback != null)
                 {
                     progress = progress + progressStep;
-                    callback(progress, count_ac, StringPool.ReadString(1963));
+                    callback(progress, recordCount, StringPool.ReadString(1963));
                 }
             }
             if (callback != null)
             {
                 // 100 is reported at the end whatever the step rounding came to.
-                callback(100, count_ac, StringPool.ReadString(1998));
+                callback(100, recordCount, StringPool.ReadString(1998));
             }
             return true;
         }
