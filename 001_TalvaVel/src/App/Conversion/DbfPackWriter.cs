@@ -82,8 +82,8 @@ namespace App.Conversion
 				// 5 before the key in a delimited record give (3+1)+(5+1) = 10.
 				while (fieldIndex < ((format as TalvaVel.Data.ConverterLib.ForgeAgProgDataFormat).KeyIndex))
 				{
-					keyOffset += ((format as TalvaVel.Data.ConverterLib.ForgeAgProgDataFormat).GetRecordFieldAt(fieldIndex).Length);
-					if (((format as TalvaVel.Data.ConverterLib.ForgeAgProgDataFormat).IsRecordDelimited))
+					keyOffset += (format.GetRecordFieldAt(fieldIndex).Length);
+					if ((format.IsRecordDelimited))
 					{
 						keyOffset++;
 					}
@@ -95,7 +95,7 @@ namespace App.Conversion
 			else if (format is TalvaVel.Data.ConverterLib.CProgDataFormat)
 			{
 				int keyNumber = 0x0;
-				while (keyNumber < ((format as TalvaVel.Data.ConverterLib.CProgDataFormat).KeyCount))
+				while (keyNumber < (format.KeyCount))
 				{
 					System.Buffer.BlockCopy(System.BitConverter.GetBytes(System.Convert.ToInt16(((format as TalvaVel.Data.ConverterLib.CProgDataFormat).Keys[keyNumber].Length))), 0x0, header, 0x34 + (keyNumber * 0x8), 0x2);
 					System.Buffer.BlockCopy(System.BitConverter.GetBytes((short)0), 0x0, header, 0x36 + (keyNumber * 0x8), 0x2);
@@ -103,8 +103,8 @@ namespace App.Conversion
 					int fieldIndex = 0x0;
 					while (fieldIndex < ((format as TalvaVel.Data.ConverterLib.CProgDataFormat).KeyIndices[keyNumber]))
 					{
-						keyOffset += ((format as TalvaVel.Data.ConverterLib.CProgDataFormat).GetRecordFieldAt(fieldIndex).Length);
-						if (((format as TalvaVel.Data.ConverterLib.CProgDataFormat).IsRecordDelimited))
+						keyOffset += (format.GetRecordFieldAt(fieldIndex).Length);
+						if ((format.IsRecordDelimited))
 						{
 							keyOffset++;
 						}
@@ -124,7 +124,7 @@ namespace App.Conversion
 				System.Buffer.BlockCopy(System.BitConverter.GetBytes(System.Convert.ToInt16(recordLength + 0x1)), 0x0, header, 0x38, 0x2);
 				System.Buffer.BlockCopy(System.BitConverter.GetBytes((short)0), 0x0, header, 0x3a, 0x2);
 				int keyNumber = 0x0;
-				while (keyNumber < ((format as TalvaVel.Data.ConverterLib.BasicProgDataFormat).KeyCount))
+				while (keyNumber < (format.KeyCount))
 				{
 					System.Buffer.BlockCopy(System.BitConverter.GetBytes(System.Convert.ToInt16(((format as TalvaVel.Data.ConverterLib.BasicProgDataFormat).Keys[keyNumber].Length))), 0x0, header, 0x3c + (keyNumber * 0x8), 0x2);
 					System.Buffer.BlockCopy(System.BitConverter.GetBytes((short)0), 0x0, header, 0x3e + (keyNumber * 0x8), 0x2);
@@ -133,7 +133,7 @@ namespace App.Conversion
 					// sum.
 					for (int fieldIndex = 0x0; fieldIndex <= ((format as TalvaVel.Data.ConverterLib.BasicProgDataFormat).KeyIndices[keyNumber]); fieldIndex++) 
 					{
-						keyOffset = ((format as TalvaVel.Data.ConverterLib.BasicProgDataFormat).GetRecordFieldAt(fieldIndex).Position);
+						keyOffset = (format.GetRecordFieldAt(fieldIndex).Position);
 					}
 					System.Buffer.BlockCopy(System.BitConverter.GetBytes(System.Convert.ToInt16(keyOffset)), 0x0, header, 0x40 + (keyNumber * 0x8), 0x2);
 					System.Buffer.BlockCopy(System.BitConverter.GetBytes((short)0), 0x0, header, 0x42 + (keyNumber * 0x8), 0x2);

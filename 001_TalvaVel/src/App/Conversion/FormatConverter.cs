@@ -386,14 +386,14 @@ namespace App.Conversion
                 System.Buffer.BlockCopy(System.BitConverter.GetBytes(System.Convert.ToInt16(recordLength - 4)), 0, header, 280 + offsetShift, 2);
 
                 int position = 0;
-                for (int i = 0; i < (format as TalvaVel.Data.ConverterLib.BasicProgDataFormat).KeyCount; i++)
+                for (int i = 0; i < format.KeyCount; i++)
                 {
                     System.Buffer.BlockCopy(System.BitConverter.GetBytes(System.Convert.ToInt16((format as TalvaVel.Data.ConverterLib.BasicProgDataFormat).Keys[i].Length)), 0, header, 280 + (i + 1) * 2, 2);
                     // The loop leaves position at the Position of the field numbered
                     // KeyIndices[i]. The earlier fields it visits do not change the result.
                     for (int j = 0; j <= (format as TalvaVel.Data.ConverterLib.BasicProgDataFormat).KeyIndices[i]; j++)
                     {
-                        position = (format as TalvaVel.Data.ConverterLib.BasicProgDataFormat).GetRecordFieldAt(j).Position;
+                        position = format.GetRecordFieldAt(j).Position;
                     }
                     System.Buffer.BlockCopy(System.BitConverter.GetBytes(System.Convert.ToInt16(position)), 0, header, 280 + (i + 1) * 2 + offsetShift, 2);
                 }
@@ -407,8 +407,8 @@ namespace App.Conversion
                 // give 10 when delimited and 8 when fixed-width.
                 for (int i = 0; i < (format as TalvaVel.Data.ConverterLib.ForgeAgProgDataFormat).KeyIndex; i++)
                 {
-                    labelLength += (format as TalvaVel.Data.ConverterLib.ForgeAgProgDataFormat).GetRecordFieldAt(i).Length;
-                    if ((format as TalvaVel.Data.ConverterLib.ForgeAgProgDataFormat).IsRecordDelimited)
+                    labelLength += format.GetRecordFieldAt(i).Length;
+                    if (format.IsRecordDelimited)
                     {
                         labelLength += 1;
                     }
@@ -418,12 +418,12 @@ namespace App.Conversion
             else if (format is TalvaVel.Data.ConverterLib.CProgDataFormat)
             {
                 int position = 0;
-                for (int i = 0; i < (format as TalvaVel.Data.ConverterLib.CProgDataFormat).KeyCount; i++)
+                for (int i = 0; i < format.KeyCount; i++)
                 {
                     int j;
                     for (j = 0; j <= (format as TalvaVel.Data.ConverterLib.CProgDataFormat).KeyIndices[i]; j++)
                     {
-                        position = (format as TalvaVel.Data.ConverterLib.CProgDataFormat).GetRecordFieldAt(j).Position;
+                        position = format.GetRecordFieldAt(j).Position;
                     }
                     // After the loop, j equals KeyIndices[i] + 1, so each key's slot sits at 278 +
                     // 2j. The key length goes there, and the 0-based start position goes 18 bytes
