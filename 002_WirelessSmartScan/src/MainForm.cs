@@ -158,10 +158,10 @@ namespace WirelessSmartScan
             {
                 switch (setting.Type)
                 {
-                    case 0: //TCP
+                    case (int)CONN_INTERFACE_E.CONN_INTERFACE_TCP:
                         notifyIcon.Icon = new Icon(Properties.Resources.SOLROTIX_wifi, 16, 16);
                         break;
-                    case 1: //Bluetooth
+                    case (int)CONN_INTERFACE_E.CONN_INTERFACE_BT:
                         notifyIcon.Icon = new Icon(Properties.Resources.SOLROTIX_bt, 16, 16);
                         break;
                 }
@@ -293,11 +293,11 @@ namespace WirelessSmartScan
             {
                 switch (setting.Type)
                 {
-                    case 0:                        
+                    case (int)CONN_INTERFACE_E.CONN_INTERFACE_TCP:
                         cmd = "#@MSGE,03," + txtMSG.Text + "\r";
                         Send(deviceList[dgvConsole.CurrentRow.Index].DeviceHandler, cmd);
                         break;
-                    case 1:
+                    case (int)CONN_INTERFACE_E.CONN_INTERFACE_BT:
                         if (deviceList[dgvConsole.CurrentRow.Index].DeviceName.IndexOf('8') == 0)
                         {
                             byte[] buffer = new Byte[1024];
@@ -335,7 +335,7 @@ namespace WirelessSmartScan
                 tsmiWiFi.Checked = false;
                 tsmiBT.Checked = true;
             }
-            dgvConsoleLayout(setting.Type == 0 ? true : false);
+            dgvConsoleLayout(setting.Type == (int)CONN_INTERFACE_E.CONN_INTERFACE_TCP);
             SetupStrtusControl(setting.Type);
         }
         private void tsmiTCP_Click(object sender, EventArgs e)
@@ -357,7 +357,7 @@ namespace WirelessSmartScan
             IPHostEntry localHost = Dns.GetHostEntry(hostName);
             switch (type)
             {
-                case 0://TCP
+                case (int)CONN_INTERFACE_E.CONN_INTERFACE_TCP:
                     foreach (IPAddress ipAddress in localHost.AddressList)
                     {
                         if (ipAddress.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
@@ -368,7 +368,7 @@ namespace WirelessSmartScan
                     }
                     tsslPort.Text = lang.Lang_Main_tsslPort + setting.TCPPort.ToString();
                     break;
-                case 1://Bluetooth
+                case (int)CONN_INTERFACE_E.CONN_INTERFACE_BT:
                     tsslIP.Text = "";
                     tsslPort.Text = lang.Lang_Main_tsslPort + "COM" + setting.COMPort.ToString();
                     break;
@@ -584,10 +584,10 @@ namespace WirelessSmartScan
             }
             switch (setting.Type)
             {
-                case 0: //TCP
+                case (int)CONN_INTERFACE_E.CONN_INTERFACE_TCP:
                     TCP_Feedback(cmd);
                     break;
-                case 1: //BT
+                case (int)CONN_INTERFACE_E.CONN_INTERFACE_BT:
                     BT_Feedback(cmd);
                     break;
                 default:
