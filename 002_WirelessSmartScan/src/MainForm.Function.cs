@@ -171,8 +171,8 @@ namespace WirelessSmartScan
                 {
                     setting.Codepage = int.Parse(tmp);
                 }
-                setting.Path = (string)xe.GetAttribute("Path");
-                setting.FileName = (string)xe.GetAttribute("FileName");
+                setting.Path = xe.GetAttribute("Path");
+                setting.FileName = xe.GetAttribute("FileName");
                 tmp = xe.GetAttribute("SaveMode");
                 if (tmp != "")
                 {
@@ -285,7 +285,7 @@ namespace WirelessSmartScan
                 {
                     setting.Scenario_Success.nRLED = int.Parse(tmp);
                 }
-                setting.Scenario_Success.strMSG = (string)xe.GetAttribute("MSG");
+                setting.Scenario_Success.strMSG = xe.GetAttribute("MSG");
             }
             //Read Loading Feedback - Duplicate
             XmlNode Feedback_Duplicate = doc.SelectSingleNode("Settings/Feedback/Duplicate");
@@ -342,17 +342,17 @@ namespace WirelessSmartScan
                 {
                     setting.Scenario_Duplicate.nRLED = int.Parse(tmp);
                 }
-                setting.Scenario_Duplicate.strMSG = (string)xe.GetAttribute("MSG");
+                setting.Scenario_Duplicate.strMSG = xe.GetAttribute("MSG");
             }
             //Read Loading Feedback - Action
             XmlNode Action = doc.SelectSingleNode("Settings/Feedback/Action");
             xe = (XmlElement)Action;
             if (xe != null)
             {
-                txtBEEP.Text = (string)xe.GetAttribute("BEEP");
-                txtVIBR.Text = (string)xe.GetAttribute("VIBR");
-                txtGLED.Text = (string)xe.GetAttribute("GLED");
-                txtRLED.Text = (string)xe.GetAttribute("RLED");
+                txtBEEP.Text = xe.GetAttribute("BEEP");
+                txtVIBR.Text = xe.GetAttribute("VIBR");
+                txtGLED.Text = xe.GetAttribute("GLED");
+                txtRLED.Text = xe.GetAttribute("RLED");
             }
         }
         // TCP
@@ -369,7 +369,7 @@ namespace WirelessSmartScan
             }
             catch (Exception ex)
             {
-                MessageBox.Show(this, ex.Message.ToString(), lang.Lang_Msg_WarnTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this, ex.Message, lang.Lang_Msg_WarnTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 CloseSockets();
                 return false;
             }
@@ -385,9 +385,9 @@ namespace WirelessSmartScan
         private byte[] GetKeepAliveSetting(int onOff, int keepAliveTime, int keepAliveInterval)
         {
             byte[] buffer = new byte[12];
-            BitConverter.GetBytes((int)onOff).CopyTo(buffer, 0);
-            BitConverter.GetBytes((int)keepAliveTime).CopyTo(buffer, 4);
-            BitConverter.GetBytes((int)keepAliveInterval).CopyTo(buffer, 8);
+            BitConverter.GetBytes(onOff).CopyTo(buffer, 0);
+            BitConverter.GetBytes(keepAliveTime).CopyTo(buffer, 4);
+            BitConverter.GetBytes(keepAliveInterval).CopyTo(buffer, 8);
             return buffer;
         }
         // Start a connection between a TCP device and server
@@ -752,7 +752,7 @@ namespace WirelessSmartScan
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(this, ex.Message.ToString(), lang.Lang_Msg_WarnTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(this, ex.Message, lang.Lang_Msg_WarnTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
                 receiving = true;
@@ -868,7 +868,7 @@ namespace WirelessSmartScan
                 {
                     BTColse close = new BTColse(BTClosing);
                     this.Invoke(close, new object[] { });
-                    MessageBox.Show(this, ex.Message.ToString(), lang.Lang_Msg_WarnTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(this, ex.Message, lang.Lang_Msg_WarnTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
                 System.Threading.Thread.Sleep(100);

@@ -387,7 +387,7 @@ namespace WirelessSmartScan
             }
             catch (Exception ex)
             {
-                MessageBox.Show(this, ex.Message.ToString(), lang.Lang_Msg_WarnTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this, ex.Message, lang.Lang_Msg_WarnTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             switch (setting.Type)
