@@ -113,9 +113,10 @@ namespace MeltaVo
                 string strDescription = "";
                 int nReaderType = PageTerminal.ReaderTypeList[i];
 
-                // The 4 flag takes precedence: a type of 6 shows Lang_ReaderType[3], and a type of
-                // 3 shows entries 2 and 1 joined by a slash. A type with none of 1, 2 or 4 set
-                // gets an empty row that still keeps the rows aligned with the list.
+                // The 4 flag takes precedence: a type of 6 shows Lang_ReaderType[3], a type of 3
+                // shows entries 2 and 1 joined by a slash, and a type of 2 or 1 shows that entry
+                // alone. A type with none of 1, 2 or 4 set gets an empty row that still keeps the
+                // rows aligned with the list.
                 if ((nReaderType & 4) != 0)
                 {
                     strDescription = PageLang.Lang_ReaderType[3];
