@@ -141,8 +141,8 @@ namespace MeltaVo
         }
 
         /// <summary>
-        /// Clamps the typed number to 0..50 each time a key is released, and leaves empty text
-        /// alone. With MaxLength 2 and digits only, typing 75 turns into 50.
+        /// Clamps the typed number to 0..50 each time a key is released, and leaves empty or
+        /// pasted non-numeric text alone. With MaxLength 2 and digits only, typing 75 turns into 50.
         /// </summary>
         private void ByteForm_Input_Partial_KeyUp(object sender, KeyEventArgs e)
         {
@@ -163,7 +163,8 @@ namespace MeltaVo
 
         /// <summary>
         /// Initial, prefix and suffix go through Utility with size 10 and the leading code with
-        /// size 6, the same as those boxes' MaxLength. Start and length are parsed into bytes.
+        /// size 6, the same as those boxes' MaxLength. Start and length are parsed into bytes; an
+        /// empty or non-numeric box keeps the stored value.
         /// </summary>
         private void Btn_OK_Click(object sender, EventArgs e)
         {
