@@ -501,7 +501,11 @@ namespace WirelessSmartScan
             }
             catch (Exception)
             {
-                //nothing to do
+                // A frame that fails to parse or show is dropped; a link still up keeps receiving
+                if (socketData.m_currentSocket.Connected)
+                {
+                    WaitForData(socketData.m_currentSocket);
+                }
             }
         }
         /// <summary>

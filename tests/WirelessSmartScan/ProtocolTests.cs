@@ -101,7 +101,8 @@ AddLineFeed=""True"" AddDeviceName=""True"" UseModel=""True"" UseSN=""True"" Del
     {
         Start();
         string row = null, elapsed = null;
-        var log = Scanner("CONN sleep:1 ABC123 XYZ789 ABC123 sleep:1 DISC", () =>
+        // A barcode before the login has no device row: it is dropped and the link keeps receiving.
+        var log = Scanner("EARLY CONN sleep:1 ABC123 XYZ789 ABC123 sleep:1 DISC", () =>
         {
             if (Grid.RowCount == 1) { row = $"{Grid[0, 0].Value} {Grid[1, 0].Value} {Grid[2, 0].Value}"; elapsed = (string)Grid[3, 0].Value; }
         });
