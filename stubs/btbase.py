@@ -11,6 +11,7 @@ bytes goes out in frames of 134 bytes (MAC + 128). Scanners: --scanner NAME=MAC 
 --listed ones are connected from the start. Steps (arguments, or stdin lines when none given):
   NAME:CONN   log in ("<name>CONN\\r")            NAME:DISC   log out ("<name>DISC\\r")
   NAME:TEXT   a barcode ("TEXT\\r")               sleep:S     wait S seconds
+  split:N     the next frame's last N bytes follow the rest 0.2 s later, as a partial read
 The battery query "#@RDBatCap" to a scanner is answered with "Power Level: 3.90V <level>%\\r"
 (the program reads the level from byte 25 of the frame).
 
@@ -51,10 +52,19 @@ def log(text):
     print(text, flush=True)
 
 
+split = 0
+
+
 def frame(name, text):
+    global split
     data = text.encode("latin-1")
     for i in range(0, len(data), 128):
-        os.write(master, macs[name] + data[i:i + 128])
+        part = macs[name] + data[i:i + 128]
+        if split and i + 128 >= len(data):
+            os.write(master, part[:-split])
+            time.sleep(0.2)
+            part, split = part[-split:], 0
+        os.write(master, part)
     log("SENT %s %s" % (name, text.rstrip("\r")))
 
 
@@ -97,6 +107,9 @@ try:
     for step in a.steps or (line.rstrip("\n") for line in sys.stdin):
         if step.startswith("sleep:"):
             pump(float(step[6:]))
+            continue
+        if step.startswith("split:"):
+            split = int(step[6:])
             continue
         name, text = step.split(":", 1)
         if text == "CONN":

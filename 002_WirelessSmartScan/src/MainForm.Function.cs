@@ -825,7 +825,8 @@ namespace WirelessSmartScan
                         }
                         else
                         {
-                            str = System.Text.Encoding.Default.GetString(bytIn, 6, result - 6);
+                            // A partial read may hold fewer bytes than the 6-byte MAC
+                            str = System.Text.Encoding.Default.GetString(bytIn, 6, Math.Max(result - 6, 0));
                             if (str.IndexOf("CONN") > 0) //a device is connected
                             {
                                 Display Add = new Display(AddDevice);

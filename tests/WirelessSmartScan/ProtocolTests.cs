@@ -122,7 +122,7 @@ AddLineFeed=""True"" AddDeviceName=""True"" UseModel=""True"" UseSN=""True"" Del
         var log = new List<string>();
         int n = Enumerable.Range(80, 10).First(i => !File.Exists("/dev/ttyS" + i));
         var b = StandIn("btbase.py", $"--link /dev/ttyS{n} --linger 4 --scanner 8630_12345678=0011223344AA --listed 1660_777=A1B2C3D4E5F6 " +
-            $"8630_12345678:CONN 8630_12345678:ABC123 8630_12345678:{longCode} 8630_12345678:ABC123 1660_777:QQQ 8630_12345678:DISC", log);
+            $"8630_12345678:CONN 8630_12345678:ABC123 8630_12345678:{longCode} 8630_12345678:ABC123 split:3 1660_777:QQQ 8630_12345678:DISC", log);
         Pump(() => log.Count > 0);
         Assert.Equal("READY /dev/ttyS" + n, log.FirstOrDefault());
         Start("Type=1", "COM=" + n);
