@@ -344,6 +344,7 @@ namespace MeltaVo
 				Array.Clear(PrefixPrompt[i], 0, 10);
 				Suffix[i] = 0;
 				Array.Clear(SuffixPrompt[i], 0, 10);
+				ExtractBarcode[i] = 0;
 				BarodeStart[i] = 0;
 				BarcodeLength[i] = 20;
 				Leading[i] = 0;

@@ -236,6 +236,8 @@ public class ConfigTabsTests : IDisposable
         f.Initial[3] = 0; f.Total = 4; f.ExtractBarcode[0] = 1; f.BarodeStart[0] = 50;
         Assert.Equal(exp.GetBytes(), Doc.GetBytes());
         Assert.Equal(7, Doc.SettingForm.Y);
+        Configure(() => { Tab("Tab_Form"); P<Button>("My_Panel_Form", "Button_Reset").PerformClick(); });
+        Assert.Equal(new byte[16], Doc.SettingForm.ExtractBarcode);
     }
 
     [Fact]
