@@ -829,6 +829,8 @@ namespace MeltaVo
             }
             catch (Exception) 
             {
+                // A failed write or frame starts the timer again, so it ends in the retry prompt.
+                this.TimerStart();
             }
         }
 
