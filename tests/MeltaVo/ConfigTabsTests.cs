@@ -135,6 +135,8 @@ public class ConfigTabsTests : IDisposable
             Assert.True(W<RadioButton>("Wifi_Radio_ShareKey").Checked);
             Assert.True(W<RadioButton>("Wifi_Radio_Key3").Checked);
             Assert.False(dlg.GetModified());
+            W<TextBox>("Wifi_Input_ServerPort").Text = "8081";
+            Assert.True(dlg.GetModified());
             Assert.False(W<Control>("Wifi_IPInput_TerminalIP").Enabled);
             W<CheckBox>("Wifi_Check_DHCP").Checked = false;
             Assert.True(W<Control>("Wifi_IPInput_TerminalIP").Enabled);
@@ -238,6 +240,19 @@ public class ConfigTabsTests : IDisposable
         Assert.Equal(7, Doc.SettingForm.Y);
         Configure(() => { Tab("Tab_Form"); P<Button>("My_Panel_Form", "Button_Reset").PerformClick(); });
         Assert.Equal(new byte[16], Doc.SettingForm.ExtractBarcode);
+    }
+
+    [Fact]
+    public void Encoding_change_re_encodes_each_prompt_page_in_place()
+    {
+        var exp = Start(4, d => { d.SettingPage.SetPromptPage(9, 0, Encoding.ASCII.GetBytes("SERVER")); d.SettingPage.SetPromptPage(10, 0, Encoding.ASCII.GetBytes("SYSTEM")); });
+        Configure(() =>
+        {
+            WhenIdle(() => { var box = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "MessageBoxForm"); Call(box, "OkClick", box, EventArgs.Empty); });
+            P<ComboBox>("My_Panel_System", "System_Combo_Encoding").SelectedIndex = 3;
+        });
+        Assert.Equal(exp.SettingPage.GetBytes(), Doc.SettingPage.GetBytes());
+        Assert.NotEqual(exp.SettingSystem.Encoding, Doc.SettingSystem.Encoding);
     }
 
     [Fact]
